@@ -1,0 +1,69 @@
+using System;
+using System.Drawing;
+
+namespace FormPrintComponent.Design
+{
+    public class PenConverter : System.ComponentModel.TypeConverter
+    {
+        public override bool CanConvertFrom(System.ComponentModel.ITypeDescriptorContext context, Type sourceType)
+        {
+            if(sourceType == typeof(String)) {
+                return true;
+            }
+            return base.CanConvertFrom(context, sourceType);
+        }
+
+        public override bool CanConvertTo(System.ComponentModel.ITypeDescriptorContext context, Type destinationType)
+        {
+            if(destinationType == typeof(String)) {
+                return true;
+            }
+            return base.CanConvertTo(context, destinationType);
+        }
+
+        /// <summary>
+        /// Writes a pen as "color,width" using the invariant color name, for example "Red,2".
+        /// </summary>
+        public override object ConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value, Type destinationType)
+        {
+            if(destinationType == typeof(System.String) ) {
+                if(value.GetType() == typeof(Pen)) {
+                    var cfc = new System.Drawing.ColorConverter();
+                    // Width is a float formatted with the current culture, so a fractional width
+                    // can contain a comma and split wrongly on reading back.
+                    return cfc.ConvertToInvariantString(  ((Pen)value).Color ) + "," + ((Pen)value).Width.ToString();
+                } else {
+                    return base.ConvertTo(context, culture, value, destinationType);
+                }
+            }
+            return base.ConvertTo(context, culture, value, destinationType);
+        }
+        /// <summary>
+        /// Reads "color,width"; color falls back to black and width to 1 when missing or not an
+        /// integer.
+        /// </summary>
+        public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+        {
+            if(value.GetType() == typeof(String)) {
+                var c = Color.Black;
+                var w = 1;
+                // Split always returns at least one element, so the color part is always parsed,
+                // even from an empty string.
+                var styleValues = ((String)value).Split(',');
+                if(styleValues.Length > 0) {
+                    var cfc = new System.Drawing.ColorConverter();
+                    c = (Color)cfc.ConvertFromInvariantString(context, styleValues[0]);
+                }
+                if(styleValues.Length > 1) {
+                    // Only whole numbers parse: "2.5" becomes width 1.
+                    if(!Int32.TryParse(styleValues[1], out w)) w = 1;
+                }
+                if(context != null)
+                    context.OnComponentChanging();
+                var pen = new Pen(c, w);
+                return pen;
+            }
+            return base.ConvertFrom(context, culture, value);
+        }
+    }
+}

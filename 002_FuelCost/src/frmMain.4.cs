@@ -1,0 +1,732 @@
+using System.Windows.Forms;
+
+namespace FuelCost
+{
+    public partial class frmMain : Form
+    {
+        /// <summary>
+        /// Lays out the depth, fuel, evaluate-button and results controls, each with its own print
+        /// settings.
+        /// </summary>
+        private void InitializeComponentPart6()
+        {
+
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
+            FormPrintComponent.BorderStyle borderStyle1 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle2 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle3 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle4 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle5 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle6 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle7 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle8 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle9 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle10 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle11 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle12 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle13 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle14 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle15 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle16 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle17 = new FormPrintComponent.BorderStyle();
+            FormPrintComponent.BorderStyle borderStyle18 = new FormPrintComponent.BorderStyle();
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.button9, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.button9.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.button9, System.Drawing.SystemColors.ControlText);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.button9, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.button9.Location = new System.Drawing.Point(412, 3);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.button9, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.button9.Name = "button9";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.button9, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.button9, new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.button9, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.button9, ((System.Collections.Generic.List<bool>)(resources.GetObject("button9.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.button9, "Text");
+            this.button9.Size = new System.Drawing.Size(29, 21);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.button9, false);
+            this.button9.TabIndex = 46;
+            this.button9.Text = "?";
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.button9, System.Drawing.StringTrimming.None);
+            this.button9.UseVisualStyleBackColor = true;
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.button9, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            this.button9.Click += new System.EventHandler(this.button9_Click);
+            // 
+            // colorPanel13
+            // 
+            this.colorPanel13.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.colorPanel13.BackColor = System.Drawing.Color.White;
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.colorPanel13, System.Drawing.Color.White);
+            borderStyle1.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle1.BottomWidth = 1F;
+            borderStyle1.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle1.LeftWidth = 1F;
+            borderStyle1.RightColour = System.Drawing.Color.Transparent;
+            borderStyle1.RightWidth = 1F;
+            borderStyle1.TopColour = System.Drawing.Color.Transparent;
+            borderStyle1.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.colorPanel13, borderStyle1);
+            this.colorPanel13.BorderColor = System.Drawing.Color.DarkGray;
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.colorPanel13, new System.Drawing.Rectangle(6, 435, 798, 92));
+            this.colorPanel13.Controls.Add(this.txtDepth);
+            this.colorPanel13.Controls.Add(this.fcLabel9);
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.colorPanel13, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.colorPanel13.FontColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.colorPanel13, System.Drawing.SystemColors.ControlText);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.colorPanel13, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.colorPanel13.Location = new System.Drawing.Point(3, 436);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.colorPanel13, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.colorPanel13.Name = "colorPanel13";
+            this.colorPanel13.Number = ((long)(5));
+            this.colorPanel13.PanelDescription = "The total volume of water applied, measured in acre-inches, divided by the number" +
+                " of acres irrigated is the average annual irrigation application depth in inches." +
+                "";
+            this.colorPanel13.PanelLabel = "Annual irrigation application depth";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.colorPanel13, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.colorPanel13, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.colorPanel13, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.colorPanel13, ((System.Collections.Generic.List<bool>)(resources.GetObject("colorPanel13.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.colorPanel13, "Text");
+            this.colorPanel13.Radius = 15;
+            this.colorPanel13.Rounded = false;
+            this.colorPanel13.Size = new System.Drawing.Size(798, 92);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.colorPanel13, false);
+            this.colorPanel13.TabIndex = 62;
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.colorPanel13, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.colorPanel13, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            // 
+            // txtDepth
+            // 
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.txtDepth, System.Drawing.SystemColors.Window);
+            borderStyle2.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle2.BottomWidth = 1F;
+            borderStyle2.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle2.LeftWidth = 1F;
+            borderStyle2.RightColour = System.Drawing.Color.Transparent;
+            borderStyle2.RightWidth = 1F;
+            borderStyle2.TopColour = System.Drawing.Color.Transparent;
+            borderStyle2.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.txtDepth, borderStyle2);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.txtDepth, new System.Drawing.Rectangle(38, 59, 52, 27));
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.txtDepth, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.txtDepth.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.txtDepth, System.Drawing.SystemColors.WindowText);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.txtDepth, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.txtDepth.Location = new System.Drawing.Point(38, 59);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.txtDepth, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.txtDepth.Name = "txtDepth";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.txtDepth, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.txtDepth, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.txtDepth, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.txtDepth, ((System.Collections.Generic.List<bool>)(resources.GetObject("txtDepth.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.txtDepth, "Text");
+            this.txtDepth.Size = new System.Drawing.Size(52, 27);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.txtDepth, false);
+            this.txtDepth.TabIndex = 15;
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.txtDepth, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.txtDepth, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            // 
+            // fcLabel9
+            // 
+            this.fcLabel9.AutoSize = true;
+            this.fcLabel9.BackColor = System.Drawing.Color.Transparent;
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.fcLabel9, System.Drawing.Color.Transparent);
+            borderStyle3.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle3.BottomWidth = 1F;
+            borderStyle3.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle3.LeftWidth = 1F;
+            borderStyle3.RightColour = System.Drawing.Color.Transparent;
+            borderStyle3.RightWidth = 1F;
+            borderStyle3.TopColour = System.Drawing.Color.Transparent;
+            borderStyle3.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.fcLabel9, borderStyle3);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.fcLabel9, new System.Drawing.Rectangle(96, 62, 48, 18));
+            this.fcLabel9.Calculated = false;
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.fcLabel9, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.fcLabel9.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.fcLabel9.ForeColor = System.Drawing.Color.Black;
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.fcLabel9, System.Drawing.Color.Black);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.fcLabel9, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.fcLabel9.Location = new System.Drawing.Point(96, 62);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.fcLabel9, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.fcLabel9.Name = "fcLabel9";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.fcLabel9, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.fcLabel9, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.fcLabel9, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.fcLabel9, ((System.Collections.Generic.List<bool>)(resources.GetObject("fcLabel9.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.fcLabel9, "Text");
+            this.fcLabel9.Size = new System.Drawing.Size(48, 18);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.fcLabel9, false);
+            this.fcLabel9.TabIndex = 46;
+            this.fcLabel9.Text = "inches";
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.fcLabel9, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.fcLabel9, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            // 
+            // colorPanel14
+            // 
+            this.colorPanel14.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.colorPanel14.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(248)))), ((int)(((byte)(251)))));
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.colorPanel14, System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(248)))), ((int)(((byte)(251))))));
+            borderStyle4.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle4.BottomWidth = 1F;
+            borderStyle4.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle4.LeftWidth = 1F;
+            borderStyle4.RightColour = System.Drawing.Color.Transparent;
+            borderStyle4.RightWidth = 1F;
+            borderStyle4.TopColour = System.Drawing.Color.Transparent;
+            borderStyle4.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.colorPanel14, borderStyle4);
+            this.colorPanel14.BorderColor = System.Drawing.Color.DarkGray;
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.colorPanel14, new System.Drawing.Rectangle(6, 533, 798, 154));
+            this.colorPanel14.Controls.Add(this.label9);
+            this.colorPanel14.Controls.Add(this.label7);
+            this.colorPanel14.Controls.Add(this.label8);
+            this.colorPanel14.Controls.Add(this.fuelList3);
+            this.colorPanel14.Controls.Add(this.lblFuelPrice2);
+            this.colorPanel14.Controls.Add(this.txtAnnualCost);
+            this.colorPanel14.Controls.Add(this.txtFuelPrice2);
+            this.colorPanel14.Controls.Add(this.fcLabel13);
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.colorPanel14, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.colorPanel14.FontColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.colorPanel14, System.Drawing.SystemColors.ControlText);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.colorPanel14, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.colorPanel14.Location = new System.Drawing.Point(3, 534);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.colorPanel14, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.colorPanel14.Name = "colorPanel14";
+            this.colorPanel14.Number = ((long)(6));
+            this.colorPanel14.PanelDescription = "Select your fuel type and enter the current fuel price, then enter your total se" +
+                "asonal fuel cost.";
+            this.colorPanel14.PanelLabel = "Fuel Type, Price, and Seasonal Fuel Cost";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.colorPanel14, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.colorPanel14, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.colorPanel14, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.colorPanel14, ((System.Collections.Generic.List<bool>)(resources.GetObject("colorPanel14.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.colorPanel14, "Text");
+            this.colorPanel14.Radius = 15;
+            this.colorPanel14.Rounded = false;
+            this.colorPanel14.Size = new System.Drawing.Size(798, 154);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.colorPanel14, false);
+            this.colorPanel14.TabIndex = 63;
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.colorPanel14, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.colorPanel14, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.label9, System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(248)))), ((int)(((byte)(251))))));
+            borderStyle5.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle5.BottomWidth = 1F;
+            borderStyle5.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle5.LeftWidth = 1F;
+            borderStyle5.RightColour = System.Drawing.Color.Transparent;
+            borderStyle5.RightWidth = 1F;
+            borderStyle5.TopColour = System.Drawing.Color.Transparent;
+            borderStyle5.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.label9, borderStyle5);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.label9, new System.Drawing.Rectangle(305, 49, 141, 14));
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.label9, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.label9.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label9.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.label9, System.Drawing.Color.RoyalBlue);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.label9, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.label9.Location = new System.Drawing.Point(305, 49);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.label9, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.label9.Name = "label9";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.label9, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.label9, new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.label9, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.label9, ((System.Collections.Generic.List<bool>)(resources.GetObject("label9.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.label9, "Text");
+            this.label9.Size = new System.Drawing.Size(141, 14);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.label9, false);
+            this.label9.TabIndex = 23;
+            this.label9.Text = "Total seasonal fuel cost:";
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.label9, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.label9, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.label7, System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(248)))), ((int)(((byte)(251))))));
+            borderStyle6.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle6.BottomWidth = 1F;
+            borderStyle6.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle6.LeftWidth = 1F;
+            borderStyle6.RightColour = System.Drawing.Color.Transparent;
+            borderStyle6.RightWidth = 1F;
+            borderStyle6.TopColour = System.Drawing.Color.Transparent;
+            borderStyle6.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.label7, borderStyle6);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.label7, new System.Drawing.Rectangle(176, 49, 103, 14));
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.label7, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.label7.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label7.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.label7, System.Drawing.Color.RoyalBlue);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.label7, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.label7.Location = new System.Drawing.Point(176, 49);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.label7, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.label7.Name = "label7";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.label7, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.label7, new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.label7, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.label7, ((System.Collections.Generic.List<bool>)(resources.GetObject("label7.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.label7, "Text");
+            this.label7.Size = new System.Drawing.Size(103, 14);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.label7, false);
+            this.label7.TabIndex = 22;
+            this.label7.Text = "Enter a fuel price:";
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.label7, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.label7, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.label8, System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(248)))), ((int)(((byte)(251))))));
+            borderStyle7.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle7.BottomWidth = 1F;
+            borderStyle7.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle7.LeftWidth = 1F;
+            borderStyle7.RightColour = System.Drawing.Color.Transparent;
+            borderStyle7.RightWidth = 1F;
+            borderStyle7.TopColour = System.Drawing.Color.Transparent;
+            borderStyle7.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.label8, borderStyle7);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.label8, new System.Drawing.Rectangle(37, 48, 78, 14));
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.label8, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.label8.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label8.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.label8, System.Drawing.Color.RoyalBlue);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.label8, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.label8.Location = new System.Drawing.Point(37, 48);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.label8, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.label8.Name = "label8";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.label8, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.label8, new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.label8, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.label8, ((System.Collections.Generic.List<bool>)(resources.GetObject("label8.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.label8, "Text");
+            this.label8.Size = new System.Drawing.Size(78, 14);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.label8, false);
+            this.label8.TabIndex = 21;
+            this.label8.Text = "Select a fuel:";
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.label8, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.label8, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            // 
+            // fuelList3
+            // 
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.fuelList3, System.Drawing.SystemColors.Window);
+            borderStyle8.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle8.BottomWidth = 1F;
+            borderStyle8.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle8.LeftWidth = 1F;
+            borderStyle8.RightColour = System.Drawing.Color.Transparent;
+            borderStyle8.RightWidth = 1F;
+            borderStyle8.TopColour = System.Drawing.Color.Transparent;
+            borderStyle8.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.fuelList3, borderStyle8);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.fuelList3, new System.Drawing.Rectangle(38, 62, 132, 82));
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.fuelList3, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.fuelList3.DisplayMember = "name";
+            this.fuelList3.Font = new System.Drawing.Font("Calibri", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.fuelList3, System.Drawing.SystemColors.WindowText);
+            this.fuelList3.FormattingEnabled = true;
+            this.fuelList3.fuels = null;
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.fuelList3, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.fuelList3.Location = new System.Drawing.Point(38, 62);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.fuelList3, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.fuelList3.Name = "fuelList3";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.fuelList3, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.fuelList3, new System.Drawing.Font("Calibri", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.fuelList3, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.fuelList3, ((System.Collections.Generic.List<bool>)(resources.GetObject("fuelList3.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.fuelList3, "Text");
+            this.fuelList3.Size = new System.Drawing.Size(132, 82);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.fuelList3, false);
+            this.fuelList3.TabIndex = 16;
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.fuelList3, System.Drawing.StringTrimming.None);
+            this.fuelList3.UnitsLabel = "lblFuelPrice2";
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.fuelList3, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            this.fuelList3.SelectedIndexChanged += new System.EventHandler(this.fuelList3_SelectedIndexChanged_1);
+            // 
+            // lblFuelPrice2
+            // 
+            this.lblFuelPrice2.AutoSize = true;
+            this.lblFuelPrice2.BackColor = System.Drawing.Color.Transparent;
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.lblFuelPrice2, System.Drawing.Color.Transparent);
+            borderStyle9.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle9.BottomWidth = 1F;
+            borderStyle9.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle9.LeftWidth = 1F;
+            borderStyle9.RightColour = System.Drawing.Color.Transparent;
+            borderStyle9.RightWidth = 1F;
+            borderStyle9.TopColour = System.Drawing.Color.Transparent;
+            borderStyle9.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.lblFuelPrice2, borderStyle9);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.lblFuelPrice2, new System.Drawing.Rectangle(224, 63, 18, 18));
+            this.lblFuelPrice2.Calculated = false;
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.lblFuelPrice2, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.lblFuelPrice2.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFuelPrice2.ForeColor = System.Drawing.Color.Black;
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.lblFuelPrice2, System.Drawing.Color.Black);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.lblFuelPrice2, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.lblFuelPrice2.Location = new System.Drawing.Point(224, 63);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.lblFuelPrice2, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.lblFuelPrice2.Name = "lblFuelPrice2";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.lblFuelPrice2, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.lblFuelPrice2, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.lblFuelPrice2, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.lblFuelPrice2, ((System.Collections.Generic.List<bool>)(resources.GetObject("lblFuelPrice2.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.lblFuelPrice2, "Text");
+            this.lblFuelPrice2.Size = new System.Drawing.Size(18, 18);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.lblFuelPrice2, false);
+            this.lblFuelPrice2.TabIndex = 18;
+            this.lblFuelPrice2.Text = "--";
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.lblFuelPrice2, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.lblFuelPrice2, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            // 
+            // txtAnnualCost
+            // 
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.txtAnnualCost, System.Drawing.SystemColors.Window);
+            borderStyle10.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle10.BottomWidth = 1F;
+            borderStyle10.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle10.LeftWidth = 1F;
+            borderStyle10.RightColour = System.Drawing.Color.Transparent;
+            borderStyle10.RightWidth = 1F;
+            borderStyle10.TopColour = System.Drawing.Color.Transparent;
+            borderStyle10.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.txtAnnualCost, borderStyle10);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.txtAnnualCost, new System.Drawing.Rectangle(308, 63, 81, 27));
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.txtAnnualCost, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.txtAnnualCost.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.txtAnnualCost, System.Drawing.SystemColors.WindowText);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.txtAnnualCost, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.txtAnnualCost.Location = new System.Drawing.Point(308, 63);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.txtAnnualCost, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.txtAnnualCost.Name = "txtAnnualCost";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.txtAnnualCost, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.txtAnnualCost, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.txtAnnualCost, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.txtAnnualCost, ((System.Collections.Generic.List<bool>)(resources.GetObject("txtAnnualCost.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.txtAnnualCost, "Text");
+            this.txtAnnualCost.Size = new System.Drawing.Size(81, 27);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.txtAnnualCost, false);
+            this.txtAnnualCost.TabIndex = 19;
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.txtAnnualCost, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.txtAnnualCost, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            // 
+            // txtFuelPrice2
+            // 
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.txtFuelPrice2, System.Drawing.SystemColors.Window);
+            borderStyle11.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle11.BottomWidth = 1F;
+            borderStyle11.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle11.LeftWidth = 1F;
+            borderStyle11.RightColour = System.Drawing.Color.Transparent;
+            borderStyle11.RightWidth = 1F;
+            borderStyle11.TopColour = System.Drawing.Color.Transparent;
+            borderStyle11.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.txtFuelPrice2, borderStyle11);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.txtFuelPrice2, new System.Drawing.Rectangle(179, 63, 39, 27));
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.txtFuelPrice2, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.txtFuelPrice2.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.txtFuelPrice2, System.Drawing.SystemColors.WindowText);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.txtFuelPrice2, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.txtFuelPrice2.Location = new System.Drawing.Point(179, 63);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.txtFuelPrice2, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.txtFuelPrice2.Name = "txtFuelPrice2";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.txtFuelPrice2, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.txtFuelPrice2, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.txtFuelPrice2, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.txtFuelPrice2, ((System.Collections.Generic.List<bool>)(resources.GetObject("txtFuelPrice2.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.txtFuelPrice2, "Text");
+            this.txtFuelPrice2.Size = new System.Drawing.Size(39, 27);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.txtFuelPrice2, false);
+            this.txtFuelPrice2.TabIndex = 17;
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.txtFuelPrice2, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.txtFuelPrice2, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            // 
+            // fcLabel13
+            // 
+            this.fcLabel13.AutoSize = true;
+            this.fcLabel13.BackColor = System.Drawing.Color.Transparent;
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.fcLabel13, System.Drawing.Color.Transparent);
+            borderStyle12.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle12.BottomWidth = 1F;
+            borderStyle12.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle12.LeftWidth = 1F;
+            borderStyle12.RightColour = System.Drawing.Color.Transparent;
+            borderStyle12.RightWidth = 1F;
+            borderStyle12.TopColour = System.Drawing.Color.Transparent;
+            borderStyle12.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.fcLabel13, borderStyle12);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.fcLabel13, new System.Drawing.Rectangle(293, 63, 15, 18));
+            this.fcLabel13.Calculated = false;
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.fcLabel13, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.fcLabel13.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.fcLabel13.ForeColor = System.Drawing.Color.Black;
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.fcLabel13, System.Drawing.Color.Black);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.fcLabel13, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.fcLabel13.Location = new System.Drawing.Point(293, 63);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.fcLabel13, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.fcLabel13.Name = "fcLabel13";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.fcLabel13, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.fcLabel13, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.fcLabel13, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.fcLabel13, ((System.Collections.Generic.List<bool>)(resources.GetObject("fcLabel13.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.fcLabel13, "Text");
+            this.fcLabel13.Size = new System.Drawing.Size(15, 18);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.fcLabel13, false);
+            this.fcLabel13.TabIndex = 20;
+            this.fcLabel13.Text = "$";
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.fcLabel13, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.fcLabel13, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            // 
+            // colorPanel25
+            // 
+            this.colorPanel25.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.colorPanel25.BackColor = System.Drawing.Color.LightBlue;
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.colorPanel25, System.Drawing.Color.LightBlue);
+            borderStyle13.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle13.BottomWidth = 1F;
+            borderStyle13.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle13.LeftWidth = 1F;
+            borderStyle13.RightColour = System.Drawing.Color.Transparent;
+            borderStyle13.RightWidth = 1F;
+            borderStyle13.TopColour = System.Drawing.Color.Transparent;
+            borderStyle13.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.colorPanel25, borderStyle13);
+            this.colorPanel25.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.colorPanel25, new System.Drawing.Rectangle(6, 690, 798, 61));
+            this.colorPanel25.Controls.Add(this.button3);
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.colorPanel25, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.colorPanel25.FontColor = System.Drawing.Color.Empty;
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.colorPanel25, System.Drawing.SystemColors.ControlText);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.colorPanel25, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.colorPanel25.Location = new System.Drawing.Point(3, 694);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.colorPanel25, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.colorPanel25.Name = "colorPanel25";
+            this.colorPanel25.Number = ((long)(0));
+            this.colorPanel25.PanelDescription = null;
+            this.colorPanel25.PanelLabel = null;
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.colorPanel25, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.colorPanel25, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.colorPanel25, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.colorPanel25, ((System.Collections.Generic.List<bool>)(resources.GetObject("colorPanel25.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.colorPanel25, "Text");
+            this.colorPanel25.Radius = 0;
+            this.colorPanel25.Rounded = true;
+            this.colorPanel25.Size = new System.Drawing.Size(798, 61);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.colorPanel25, false);
+            this.colorPanel25.TabIndex = 67;
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.colorPanel25, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.colorPanel25, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            // 
+            // button3
+            // 
+            this.button3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.button3, System.Drawing.Color.WhiteSmoke);
+            borderStyle14.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle14.BottomWidth = 1F;
+            borderStyle14.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle14.LeftWidth = 1F;
+            borderStyle14.RightColour = System.Drawing.Color.Transparent;
+            borderStyle14.RightWidth = 1F;
+            borderStyle14.TopColour = System.Drawing.Color.Transparent;
+            borderStyle14.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.button3, borderStyle14);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.button3, new System.Drawing.Rectangle(9, 12, 278, 39));
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.button3, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.button3.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button3.ForeColor = System.Drawing.Color.Black;
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.button3, System.Drawing.Color.Black);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.button3, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.button3.Location = new System.Drawing.Point(9, 12);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.button3, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.button3.Name = "button3";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.button3, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.button3, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.button3, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.button3, ((System.Collections.Generic.List<bool>)(resources.GetObject("button3.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.button3, "Text");
+            this.button3.Size = new System.Drawing.Size(278, 39);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.button3, false);
+            this.button3.TabIndex = 17;
+            this.button3.Text = "Evaluate Pumping Cost";
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.button3, System.Drawing.StringTrimming.None);
+            this.button3.UseVisualStyleBackColor = false;
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.button3, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            this.button3.Click += new System.EventHandler(this.button3_Click_3);
+            // 
+            // epc_results
+            // 
+            this.epc_results.AutoScroll = true;
+            this.epc_results.BackColor = System.Drawing.Color.White;
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.epc_results, System.Drawing.Color.Transparent);
+            borderStyle15.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle15.BottomWidth = 1F;
+            borderStyle15.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle15.LeftWidth = 1F;
+            borderStyle15.RightColour = System.Drawing.Color.Transparent;
+            borderStyle15.RightWidth = 1F;
+            borderStyle15.TopColour = System.Drawing.Color.Transparent;
+            borderStyle15.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.epc_results, borderStyle15);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.epc_results, new System.Drawing.Rectangle(4, 28, 912, 510));
+            this.epc_results.Controls.Add(this.button12);
+            this.epc_results.Controls.Add(this.panel6);
+            this.epc_results.Controls.Add(this.lblFuelInfo);
+            this.epc_results.Controls.Add(this.lblDepth);
+            this.epc_results.Controls.Add(this.lblLift);
+            this.epc_results.Controls.Add(this.lblPSI);
+            this.epc_results.Controls.Add(this.lblGPM);
+            this.epc_results.Controls.Add(this.lblAcres);
+            this.epc_results.Controls.Add(this.lblDateEvaluated);
+            this.epc_results.Controls.Add(this.label63);
+            this.epc_results.Controls.Add(this.label62);
+            this.epc_results.Controls.Add(this.label61);
+            this.epc_results.Controls.Add(this.label60);
+            this.epc_results.Controls.Add(this.label59);
+            this.epc_results.Controls.Add(this.label58);
+            this.epc_results.Controls.Add(this.label57);
+            this.epc_results.Controls.Add(this.button11);
+            this.epc_results.Controls.Add(this.textBox2);
+            this.epc_results.Controls.Add(this.label56);
+            this.epc_results.Controls.Add(this.panel3);
+            this.epc_results.Controls.Add(this.panel1);
+            this.epc_results.Controls.Add(this.panel2);
+            this.epc_results.Controls.Add(this.lblExcessAcIn);
+            this.epc_results.Controls.Add(this.lblExcessPerInch);
+            this.epc_results.Controls.Add(this.lblExcess);
+            this.epc_results.Controls.Add(this.label42);
+            this.epc_results.Controls.Add(this.lblProjectedSFCAcIn);
+            this.epc_results.Controls.Add(this.pictureBox4);
+            this.epc_results.Controls.Add(this.lblSFCAcIn);
+            this.epc_results.Controls.Add(this.lblProjectedSFCPerInch);
+            this.epc_results.Controls.Add(this.lblSFCPerInch);
+            this.epc_results.Controls.Add(this.lblProjectedSFC);
+            this.epc_results.Controls.Add(this.label39);
+            this.epc_results.Controls.Add(this.lblSeasonalFuelCost);
+            this.epc_results.Controls.Add(this.label38);
+            this.epc_results.Controls.Add(this.lblSeasonalPumpingHours);
+            this.epc_results.Controls.Add(this.lblProjectedHourlyFuelUse);
+            this.epc_results.Controls.Add(this.lblWHP);
+            this.epc_results.Controls.Add(this.label36);
+            this.epc_results.Controls.Add(this.lblAnalysisNPC);
+            this.epc_results.Controls.Add(this.lblBHP);
+            this.epc_results.Controls.Add(this.label34);
+            this.epc_results.Controls.Add(this.label35);
+            this.epc_results.Controls.Add(this.label33);
+            this.epc_results.Controls.Add(this.label32);
+            this.epc_results.Controls.Add(this.label31);
+            this.epc_results.Controls.Add(this.colorPanel22);
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.epc_results, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.epc_results, System.Drawing.SystemColors.ControlText);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.epc_results, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.epc_results.Location = new System.Drawing.Point(4, 28);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.epc_results, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.epc_results.Name = "epc_results";
+            this.epc_results.Padding = new System.Windows.Forms.Padding(3);
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.epc_results, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.epc_results, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.epc_results, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.epc_results, ((System.Collections.Generic.List<bool>)(resources.GetObject("epc_results.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.epc_results, "Text");
+            this.epc_results.Size = new System.Drawing.Size(894, 451);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.epc_results, false);
+            this.epc_results.TabIndex = 1;
+            this.epc_results.Text = "Results";
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.epc_results, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.epc_results, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            this.epc_results.Click += new System.EventHandler(this.epc_results_Click);
+            // 
+            // button12
+            // 
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.button12, System.Drawing.Color.Transparent);
+            borderStyle16.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle16.BottomWidth = 1F;
+            borderStyle16.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle16.LeftWidth = 1F;
+            borderStyle16.RightColour = System.Drawing.Color.Transparent;
+            borderStyle16.RightWidth = 1F;
+            borderStyle16.TopColour = System.Drawing.Color.Transparent;
+            borderStyle16.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.button12, borderStyle16);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.button12, new System.Drawing.Rectangle(463, 52, 137, 23));
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.button12, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.button12.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.button12, System.Drawing.SystemColors.ControlText);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.button12, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.button12.Location = new System.Drawing.Point(463, 52);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.button12, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.button12.Name = "button12";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.button12, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.button12, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.button12, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.button12, ((System.Collections.Generic.List<bool>)(resources.GetObject("button12.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.button12, "Text");
+            this.button12.Size = new System.Drawing.Size(137, 23);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.button12, false);
+            this.button12.TabIndex = 133;
+            this.button12.Text = "Back to Input Page";
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.button12, System.Drawing.StringTrimming.None);
+            this.button12.UseVisualStyleBackColor = true;
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.button12, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            this.button12.Click += new System.EventHandler(this.button12_Click_1);
+            // 
+            // panel6
+            // 
+            this.panel6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.panel6, System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224))))));
+            borderStyle17.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle17.BottomWidth = 1F;
+            borderStyle17.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle17.LeftWidth = 1F;
+            borderStyle17.RightColour = System.Drawing.Color.Transparent;
+            borderStyle17.RightWidth = 1F;
+            borderStyle17.TopColour = System.Drawing.Color.Transparent;
+            borderStyle17.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.panel6, borderStyle17);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.panel6, new System.Drawing.Rectangle(22, 165, 853, 3));
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.panel6, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.panel6, System.Drawing.SystemColors.ControlText);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.panel6, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.panel6.Location = new System.Drawing.Point(22, 165);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.panel6, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.panel6.Name = "panel6";
+            this.formPrintHelperComponent1.SetPrint((System.Windows.Forms.Control)this.panel6, false);
+            this.formPrintHelperComponent1.SetPrintFont((System.Windows.Forms.Control)this.panel6, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+            this.formPrintHelperComponent1.SetPrintMethod((System.Windows.Forms.Control)this.panel6, FormPrintComponent.PrintSetting.ControlPrintMethods.BasedOnForeignSettings);
+            this.formPrintHelperComponent1.SetPrintOnPages((System.Windows.Forms.Control)this.panel6, ((System.Collections.Generic.List<bool>)(resources.GetObject("panel6.PrintOnPages"))));
+            this.formPrintHelperComponent1.SetPropertyToPrint((System.Windows.Forms.Control)this.panel6, "Text");
+            this.panel6.Size = new System.Drawing.Size(853, 3);
+            this.formPrintHelperComponent1.SetStretch((System.Windows.Forms.Control)this.panel6, false);
+            this.panel6.TabIndex = 115;
+            this.formPrintHelperComponent1.SetTrimming((System.Windows.Forms.Control)this.panel6, System.Drawing.StringTrimming.None);
+            this.formPrintHelperComponent1.SetVerticalAlignment((System.Windows.Forms.Control)this.panel6, FormPrintComponent.PrintSetting.VerticalAlignments.Bottom);
+            this.panel6.Paint += new System.Windows.Forms.PaintEventHandler(this.panel6_Paint);
+            // 
+            // lblFuelInfo
+            // 
+            this.lblFuelInfo.AutoSize = true;
+            this.formPrintHelperComponent1.SetBackgroundColour((System.Windows.Forms.Control)this.lblFuelInfo, System.Drawing.Color.Transparent);
+            borderStyle18.BottomColour = System.Drawing.Color.Transparent;
+            borderStyle18.BottomWidth = 1F;
+            borderStyle18.LeftColour = System.Drawing.Color.Transparent;
+            borderStyle18.LeftWidth = 1F;
+            borderStyle18.RightColour = System.Drawing.Color.Transparent;
+            borderStyle18.RightWidth = 1F;
+            borderStyle18.TopColour = System.Drawing.Color.Transparent;
+            borderStyle18.TopWidth = 1F;
+            this.formPrintHelperComponent1.SetBorder((System.Windows.Forms.Control)this.lblFuelInfo, borderStyle18);
+            this.formPrintHelperComponent1.SetBoundingRectangle((System.Windows.Forms.Control)this.lblFuelInfo, new System.Drawing.Rectangle(381, 129, 15, 15));
+            this.formPrintHelperComponent1.SetDataOverflowAction((System.Windows.Forms.Control)this.lblFuelInfo, FormPrintComponent.ControlPrintSetting.DataOverflowActions.KeepData);
+            this.lblFuelInfo.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFuelInfo.ForeColor = System.Drawing.Color.Black;
+            this.formPrintHelperComponent1.SetForegroundColour((System.Windows.Forms.Control)this.lblFuelInfo, System.Drawing.Color.Black);
+            this.formPrintHelperComponent1.SetHorizontalAlignment((System.Windows.Forms.Control)this.lblFuelInfo, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
+            this.lblFuelInfo.Location = new System.Drawing.Point(381, 129);
+            this.formPrintHelperComponent1.SetMultipagePrintMethod((System.Windows.Forms.Control)this.lblFuelInfo, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintPageInstanceOnPage);
+            this.lblFuelInfo.Name = "lblFuelInfo";
+        }
+    }
+}

@@ -1,0 +1,627 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+#pragma warning disable 1591
+
+namespace FuelCost
+{
+    /// <summary>
+    /// Form for cost of ownership calculations
+    /// </summary>
+    public partial class frmMain : System.Windows.Forms.Form
+    {
+		/// <summary>
+		/// Sets print settings for the header and About tab, then resumes every panel's layout.
+		/// </summary>
+		private void InitializeComponentPart17() {
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
+			FormPrintComponent.BorderStyle borderStyle63 = new FormPrintComponent.BorderStyle();
+			FormPrintComponent.BorderStyle borderStyle64 = new FormPrintComponent.BorderStyle();
+			FormPrintComponent.BorderStyle borderStyle65 = new FormPrintComponent.BorderStyle();
+			FormPrintComponent.BorderStyle borderStyle66 = new FormPrintComponent.BorderStyle();
+			FormPrintComponent.BorderStyle borderStyle67 = new FormPrintComponent.BorderStyle();
+			FormPrintComponent.BorderStyle borderStyle68 = new FormPrintComponent.BorderStyle();
+			FormPrintComponent.BorderStyle borderStyle69 = new FormPrintComponent.BorderStyle();
+			FormPrintComponent.BorderStyle borderStyle70 = new FormPrintComponent.BorderStyle();
+			FormPrintComponent.BorderStyle borderStyle71 = new FormPrintComponent.BorderStyle();
+			FormPrintComponent.BorderStyle borderStyle72 = new FormPrintComponent.BorderStyle();
+			FormPrintComponent.BorderStyle borderStyle73 = new FormPrintComponent.BorderStyle();
+			FormPrintComponent.BorderStyle borderStyle74 = new FormPrintComponent.BorderStyle();
+			FormPrintComponent.BorderStyle borderStyle75 = new FormPrintComponent.BorderStyle();
+			this.formPrintHelperComponent1.SetVerticalAlignment(label76, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			// 
+			// colorPanel35
+			// 
+			this.colorPanel35.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+			this.colorPanel35.BackColor = System.Drawing.Color.DimGray;
+			this.formPrintHelperComponent1.SetBackgroundColour(this.colorPanel35, System.Drawing.Color.DimGray);
+			borderStyle63.BottomColour = System.Drawing.Color.Transparent;
+			borderStyle63.BottomWidth = 1F;
+			borderStyle63.LeftColour = System.Drawing.Color.Transparent;
+			borderStyle63.LeftWidth = 1F;
+			borderStyle63.RightColour = System.Drawing.Color.Transparent;
+			borderStyle63.RightWidth = 1F;
+			borderStyle63.TopColour = System.Drawing.Color.Transparent;
+			borderStyle63.TopWidth = 1F;
+			this.formPrintHelperComponent1.SetBorder(this.colorPanel35, borderStyle63);
+			this.colorPanel35.BorderColor = System.Drawing.Color.Empty;
+			this.formPrintHelperComponent1.SetBoundingRectangle(this.colorPanel35, new System.Drawing.Rectangle(3, 3, 36, 35));
+			this.colorPanel35.Controls.Add(this.pictureBox10);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.colorPanel35, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.colorPanel35.FontColor = System.Drawing.Color.Empty;
+			this.formPrintHelperComponent1.SetForegroundColour(this.colorPanel35, System.Drawing.SystemColors.ControlText);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.colorPanel35, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
+			this.colorPanel35.Location = new System.Drawing.Point(6, 6);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.colorPanel35, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.colorPanel35.Name = "colorPanel35";
+			this.colorPanel35.Number = ((long)(0));
+			this.colorPanel35.PanelDescription = null;
+			this.colorPanel35.PanelLabel = null;
+			this.formPrintHelperComponent1.SetPrint(this.colorPanel35, false);
+			this.formPrintHelperComponent1.SetPrintFont(this.colorPanel35, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+			this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel35, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintOnPages(this.colorPanel35, ((System.Collections.Generic.List<bool>)(resources.GetObject("colorPanel35.PrintOnPages"))));
+			this.formPrintHelperComponent1.SetPropertyToPrint(this.colorPanel35, "Text");
+			this.colorPanel35.Radius = 0;
+			this.colorPanel35.Rounded = true;
+			this.colorPanel35.Size = new System.Drawing.Size(777, 35);
+			this.formPrintHelperComponent1.SetStretch(this.colorPanel35, false);
+			this.colorPanel35.TabIndex = 92;
+			this.formPrintHelperComponent1.SetTrimming(this.colorPanel35, System.Drawing.StringTrimming.None);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel35, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			// 
+			// pictureBox10
+			// 
+			this.formPrintHelperComponent1.SetBackgroundColour(this.pictureBox10, System.Drawing.Color.DimGray);
+			borderStyle64.BottomColour = System.Drawing.Color.Transparent;
+			borderStyle64.BottomWidth = 1F;
+			borderStyle64.LeftColour = System.Drawing.Color.Transparent;
+			borderStyle64.LeftWidth = 1F;
+			borderStyle64.RightColour = System.Drawing.Color.Transparent;
+			borderStyle64.RightWidth = 1F;
+			borderStyle64.TopColour = System.Drawing.Color.Transparent;
+			borderStyle64.TopWidth = 1F;
+			this.formPrintHelperComponent1.SetBorder(this.pictureBox10, borderStyle64);
+			this.formPrintHelperComponent1.SetBoundingRectangle(this.pictureBox10, new System.Drawing.Rectangle(6, 8, 78, 15));
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox10, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetForegroundColour(this.pictureBox10, System.Drawing.SystemColors.ControlText);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.pictureBox10, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
+			this.pictureBox10.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox10.Image")));
+			this.pictureBox10.Location = new System.Drawing.Point(6, 8);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox10, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.pictureBox10.Name = "pictureBox10";
+			this.formPrintHelperComponent1.SetPrint(this.pictureBox10, false);
+			this.formPrintHelperComponent1.SetPrintFont(this.pictureBox10, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox10, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintOnPages(this.pictureBox10, ((System.Collections.Generic.List<bool>)(resources.GetObject("pictureBox10.PrintOnPages"))));
+			this.formPrintHelperComponent1.SetPropertyToPrint(this.pictureBox10, "Text");
+			this.pictureBox10.Size = new System.Drawing.Size(78, 15);
+			this.pictureBox10.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+			this.formPrintHelperComponent1.SetStretch(this.pictureBox10, false);
+			this.pictureBox10.TabIndex = 15;
+			this.pictureBox10.TabStop = false;
+			this.formPrintHelperComponent1.SetTrimming(this.pictureBox10, System.Drawing.StringTrimming.None);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox10, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			// 
+			// pictureBox1
+			// 
+			this.pictureBox1.BackColor = System.Drawing.Color.Transparent;
+			this.formPrintHelperComponent1.SetBackgroundColour(this.pictureBox1, System.Drawing.Color.Transparent);
+			borderStyle65.BottomColour = System.Drawing.Color.Transparent;
+			borderStyle65.BottomWidth = 1F;
+			borderStyle65.LeftColour = System.Drawing.Color.Transparent;
+			borderStyle65.LeftWidth = 1F;
+			borderStyle65.RightColour = System.Drawing.Color.Transparent;
+			borderStyle65.RightWidth = 1F;
+			borderStyle65.TopColour = System.Drawing.Color.Transparent;
+			borderStyle65.TopWidth = 1F;
+			this.formPrintHelperComponent1.SetBorder(this.pictureBox1, borderStyle65);
+			this.formPrintHelperComponent1.SetBoundingRectangle(this.pictureBox1, new System.Drawing.Rectangle(12, 12, 209, 47));
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetForegroundColour(this.pictureBox1, System.Drawing.SystemColors.ControlText);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.pictureBox1, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
+			this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
+			this.pictureBox1.Location = new System.Drawing.Point(12, 12);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox1, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.pictureBox1.Name = "pictureBox1";
+			this.formPrintHelperComponent1.SetPrint(this.pictureBox1, false);
+			this.formPrintHelperComponent1.SetPrintFont(this.pictureBox1, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox1, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintOnPages(this.pictureBox1, ((System.Collections.Generic.List<bool>)(resources.GetObject("pictureBox1.PrintOnPages"))));
+			this.formPrintHelperComponent1.SetPropertyToPrint(this.pictureBox1, "Text");
+			this.pictureBox1.Size = new System.Drawing.Size(209, 47);
+			this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+			this.formPrintHelperComponent1.SetStretch(this.pictureBox1, false);
+			this.pictureBox1.TabIndex = 0;
+			this.pictureBox1.TabStop = false;
+			this.formPrintHelperComponent1.SetTrimming(this.pictureBox1, System.Drawing.StringTrimming.None);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox1, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+			// 
+			// pictureBox9
+			// 
+			this.pictureBox9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.pictureBox9.BackColor = System.Drawing.Color.Transparent;
+			this.formPrintHelperComponent1.SetBackgroundColour(this.pictureBox9, System.Drawing.Color.Transparent);
+			borderStyle66.BottomColour = System.Drawing.Color.Transparent;
+			borderStyle66.BottomWidth = 1F;
+			borderStyle66.LeftColour = System.Drawing.Color.Transparent;
+			borderStyle66.LeftWidth = 1F;
+			borderStyle66.RightColour = System.Drawing.Color.Transparent;
+			borderStyle66.RightWidth = 1F;
+			borderStyle66.TopColour = System.Drawing.Color.Transparent;
+			borderStyle66.TopWidth = 1F;
+			this.formPrintHelperComponent1.SetBorder(this.pictureBox9, borderStyle66);
+			this.formPrintHelperComponent1.SetBoundingRectangle(this.pictureBox9, new System.Drawing.Rectangle(780, 12, 136, 54));
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox9, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetForegroundColour(this.pictureBox9, System.Drawing.SystemColors.ControlText);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.pictureBox9, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
+			this.pictureBox9.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox9.Image")));
+			this.pictureBox9.Location = new System.Drawing.Point(767, 12);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox9, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.pictureBox9.Name = "pictureBox9";
+			this.formPrintHelperComponent1.SetPrint(this.pictureBox9, false);
+			this.formPrintHelperComponent1.SetPrintFont(this.pictureBox9, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox9, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintOnPages(this.pictureBox9, ((System.Collections.Generic.List<bool>)(resources.GetObject("pictureBox9.PrintOnPages"))));
+			this.formPrintHelperComponent1.SetPropertyToPrint(this.pictureBox9, "Text");
+			this.pictureBox9.Size = new System.Drawing.Size(136, 54);
+			this.pictureBox9.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+			this.formPrintHelperComponent1.SetStretch(this.pictureBox9, false);
+			this.pictureBox9.TabIndex = 30;
+			this.pictureBox9.TabStop = false;
+			this.formPrintHelperComponent1.SetTrimming(this.pictureBox9, System.Drawing.StringTrimming.None);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox9, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			// 
+			// printDialog1
+			// 
+			this.printDialog1.UseEXDialog = true;
+			// 
+			// splitContainer1
+			// 
+			this.formPrintHelperComponent1.SetBackgroundColour(this.splitContainer1, System.Drawing.Color.White);
+			borderStyle67.BottomColour = System.Drawing.Color.Transparent;
+			borderStyle67.BottomWidth = 1F;
+			borderStyle67.LeftColour = System.Drawing.Color.Transparent;
+			borderStyle67.LeftWidth = 1F;
+			borderStyle67.RightColour = System.Drawing.Color.Transparent;
+			borderStyle67.RightWidth = 1F;
+			borderStyle67.TopColour = System.Drawing.Color.Transparent;
+			borderStyle67.TopWidth = 1F;
+			this.formPrintHelperComponent1.SetBorder(this.splitContainer1, borderStyle67);
+			this.formPrintHelperComponent1.SetBoundingRectangle(this.splitContainer1, new System.Drawing.Rectangle(0, 0, 928, 20100));
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.splitContainer1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+			this.formPrintHelperComponent1.SetForegroundColour(this.splitContainer1, System.Drawing.SystemColors.ControlText);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.splitContainer1, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
+			this.splitContainer1.Location = new System.Drawing.Point(0, 0);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.splitContainer1, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.splitContainer1.Name = "splitContainer1";
+			this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+			this.formPrintHelperComponent1.SetBackgroundColour(this.splitContainer1.Panel1, System.Drawing.Color.White);
+			borderStyle68.BottomColour = System.Drawing.Color.Transparent;
+			borderStyle68.BottomWidth = 1F;
+			borderStyle68.LeftColour = System.Drawing.Color.Transparent;
+			borderStyle68.LeftWidth = 1F;
+			borderStyle68.RightColour = System.Drawing.Color.Transparent;
+			borderStyle68.RightWidth = 1F;
+			borderStyle68.TopColour = System.Drawing.Color.Transparent;
+			borderStyle68.TopWidth = 1F;
+			this.formPrintHelperComponent1.SetBorder(this.splitContainer1.Panel1, borderStyle68);
+			this.formPrintHelperComponent1.SetBoundingRectangle(this.splitContainer1.Panel1, new System.Drawing.Rectangle(0, 0, 928, 71));
+			this.splitContainer1.Panel1.Controls.Add(this.pictureBox9);
+			this.splitContainer1.Panel1.Controls.Add(this.lblDate);
+			this.splitContainer1.Panel1.Controls.Add(this.label17);
+			this.splitContainer1.Panel1.Controls.Add(this.pictureBox1);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.splitContainer1.Panel1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetForegroundColour(this.splitContainer1.Panel1, System.Drawing.SystemColors.ControlText);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.splitContainer1.Panel1, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.splitContainer1.Panel1, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrint(this.splitContainer1.Panel1, true);
+			this.formPrintHelperComponent1.SetPrintFont(this.splitContainer1.Panel1, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+			this.formPrintHelperComponent1.SetPrintMethod(this.splitContainer1.Panel1, FormPrintComponent.PrintSetting.ControlPrintMethods.Recursive);
+			this.formPrintHelperComponent1.SetPrintOnPages(this.splitContainer1.Panel1, ((System.Collections.Generic.List<bool>)(resources.GetObject("splitContainer1.Panel1.PrintOnPages"))));
+			this.formPrintHelperComponent1.SetPropertyToPrint(this.splitContainer1.Panel1, "Text");
+			this.formPrintHelperComponent1.SetStretch(this.splitContainer1.Panel1, false);
+			this.formPrintHelperComponent1.SetTrimming(this.splitContainer1.Panel1, System.Drawing.StringTrimming.None);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.splitContainer1.Panel1, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.splitContainer1.Panel2.AutoScroll = true;
+			this.formPrintHelperComponent1.SetBackgroundColour(this.splitContainer1.Panel2, System.Drawing.Color.White);
+			borderStyle69.BottomColour = System.Drawing.Color.Transparent;
+			borderStyle69.BottomWidth = 1F;
+			borderStyle69.LeftColour = System.Drawing.Color.Transparent;
+			borderStyle69.LeftWidth = 1F;
+			borderStyle69.RightColour = System.Drawing.Color.Transparent;
+			borderStyle69.RightWidth = 1F;
+			borderStyle69.TopColour = System.Drawing.Color.Transparent;
+			borderStyle69.TopWidth = 1F;
+			this.formPrintHelperComponent1.SetBorder(this.splitContainer1.Panel2, borderStyle69);
+			this.formPrintHelperComponent1.SetBoundingRectangle(this.splitContainer1.Panel2, new System.Drawing.Rectangle(0, 75, 850, 2800));
+			this.splitContainer1.Panel2.Controls.Add(this.tabControl1);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.splitContainer1.Panel2, FormPrintComponent.ControlPrintSetting.DataOverflowActions.SpillOverNextPage);
+			this.formPrintHelperComponent1.SetForegroundColour(this.splitContainer1.Panel2, System.Drawing.SystemColors.ControlText);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.splitContainer1.Panel2, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.splitContainer1.Panel2, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrint(this.splitContainer1.Panel2, true);
+			this.formPrintHelperComponent1.SetPrintFont(this.splitContainer1.Panel2, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+			this.formPrintHelperComponent1.SetPrintMethod(this.splitContainer1.Panel2, FormPrintComponent.PrintSetting.ControlPrintMethods.Recursive);
+			this.formPrintHelperComponent1.SetPrintOnPages(this.splitContainer1.Panel2, ((System.Collections.Generic.List<bool>)(resources.GetObject("splitContainer1.Panel2.PrintOnPages"))));
+			this.formPrintHelperComponent1.SetPropertyToPrint(this.splitContainer1.Panel2, "Text");
+			this.formPrintHelperComponent1.SetStretch(this.splitContainer1.Panel2, false);
+			this.formPrintHelperComponent1.SetTrimming(this.splitContainer1.Panel2, System.Drawing.StringTrimming.None);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.splitContainer1.Panel2, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
+			this.formPrintHelperComponent1.SetPrint(this.splitContainer1, false);
+			this.formPrintHelperComponent1.SetPrintFont(this.splitContainer1, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+			this.formPrintHelperComponent1.SetPrintMethod(this.splitContainer1, FormPrintComponent.PrintSetting.ControlPrintMethods.Recursive);
+			this.formPrintHelperComponent1.SetPrintOnPages(this.splitContainer1, ((System.Collections.Generic.List<bool>)(resources.GetObject("splitContainer1.PrintOnPages"))));
+			this.formPrintHelperComponent1.SetPropertyToPrint(this.splitContainer1, "Text");
+			this.splitContainer1.Size = new System.Drawing.Size(910, 594);
+			this.splitContainer1.SplitterDistance = 71;
+			this.formPrintHelperComponent1.SetStretch(this.splitContainer1, false);
+			this.splitContainer1.TabIndex = 33;
+			this.formPrintHelperComponent1.SetTrimming(this.splitContainer1, System.Drawing.StringTrimming.None);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.splitContainer1, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
+			// 
+			// formPrintHelperComponent1
+			// 
+			this.formPrintHelperComponent1.DefaultPrinter = "";
+			this.formPrintHelperComponent1.DocumentName = "document";
+			this.formPrintHelperComponent1.GridGranularity = ((ushort)(0));
+			this.formPrintHelperComponent1.Landscape = false;
+			this.formPrintHelperComponent1.LogicalPages = ((uint)(1u));
+			this.formPrintHelperComponent1.PaperSize = System.Drawing.Printing.PaperKind.A4;
+			this.formPrintHelperComponent1.ShowGridOnPreview = false;
+			// 
+			// fcLabel1
+			// 
+			this.fcLabel1.BackColor = System.Drawing.Color.Transparent;
+			this.formPrintHelperComponent1.SetBackgroundColour(this.fcLabel1, System.Drawing.Color.Transparent);
+			borderStyle70.BottomColour = System.Drawing.Color.Transparent;
+			borderStyle70.BottomWidth = 1F;
+			borderStyle70.LeftColour = System.Drawing.Color.Transparent;
+			borderStyle70.LeftWidth = 1F;
+			borderStyle70.RightColour = System.Drawing.Color.Transparent;
+			borderStyle70.RightWidth = 1F;
+			borderStyle70.TopColour = System.Drawing.Color.Transparent;
+			borderStyle70.TopWidth = 1F;
+			this.formPrintHelperComponent1.SetBorder(this.fcLabel1, borderStyle70);
+			this.formPrintHelperComponent1.SetBoundingRectangle(this.fcLabel1, new System.Drawing.Rectangle(0, 0, 100, 23));
+			this.fcLabel1.Calculated = false;
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.fcLabel1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.fcLabel1.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.fcLabel1.ForeColor = System.Drawing.Color.Black;
+			this.formPrintHelperComponent1.SetForegroundColour(this.fcLabel1, System.Drawing.Color.Black);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.fcLabel1, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
+			this.fcLabel1.Location = new System.Drawing.Point(0, 0);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.fcLabel1, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.fcLabel1.Name = "fcLabel1";
+			this.formPrintHelperComponent1.SetPrint(this.fcLabel1, false);
+			this.formPrintHelperComponent1.SetPrintFont(this.fcLabel1, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+			this.formPrintHelperComponent1.SetPrintMethod(this.fcLabel1, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintOnPages(this.fcLabel1, ((System.Collections.Generic.List<bool>)(resources.GetObject("fcLabel1.PrintOnPages"))));
+			this.formPrintHelperComponent1.SetPropertyToPrint(this.fcLabel1, "Text");
+			this.fcLabel1.Size = new System.Drawing.Size(100, 23);
+			this.formPrintHelperComponent1.SetStretch(this.fcLabel1, false);
+			this.fcLabel1.TabIndex = 0;
+			this.formPrintHelperComponent1.SetTrimming(this.fcLabel1, System.Drawing.StringTrimming.None);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.fcLabel1, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			// 
+			// tabPage10
+			// 
+			this.tabPage10.BackColor = System.Drawing.Color.White;
+			this.formPrintHelperComponent1.SetBackgroundColour(this.tabPage10, System.Drawing.SystemColors.Control);
+			borderStyle71.BottomColour = System.Drawing.Color.Transparent;
+			borderStyle71.BottomWidth = 1F;
+			borderStyle71.LeftColour = System.Drawing.Color.Transparent;
+			borderStyle71.LeftWidth = 1F;
+			borderStyle71.RightColour = System.Drawing.Color.Transparent;
+			borderStyle71.RightWidth = 1F;
+			borderStyle71.TopColour = System.Drawing.Color.Transparent;
+			borderStyle71.TopWidth = 1F;
+			this.formPrintHelperComponent1.SetBorder(this.tabPage10, borderStyle71);
+			this.formPrintHelperComponent1.SetBoundingRectangle(this.tabPage10, new System.Drawing.Rectangle(0, 0, 200, 100));
+			this.tabPage10.Controls.Add(this.textBox4);
+			this.tabPage10.Controls.Add(this.label69);
+			this.tabPage10.Controls.Add(this.pictureBox11);
+			this.tabPage10.Controls.Add(this.label55);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.tabPage10, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetForegroundColour(this.tabPage10, System.Drawing.SystemColors.ControlText);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.tabPage10, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
+			this.tabPage10.Location = new System.Drawing.Point(4, 32);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.tabPage10, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.tabPage10.Name = "tabPage10";
+			this.formPrintHelperComponent1.SetPrint(this.tabPage10, false);
+			this.formPrintHelperComponent1.SetPrintFont(this.tabPage10, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+			this.formPrintHelperComponent1.SetPrintMethod(this.tabPage10, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintOnPages(this.tabPage10, ((System.Collections.Generic.List<bool>)(resources.GetObject("tabPage10.PrintOnPages"))));
+			this.formPrintHelperComponent1.SetPropertyToPrint(this.tabPage10, "Text");
+			this.tabPage10.Size = new System.Drawing.Size(902, 483);
+			this.formPrintHelperComponent1.SetStretch(this.tabPage10, false);
+			this.tabPage10.TabIndex = 5;
+			this.tabPage10.Text = "About";
+			this.formPrintHelperComponent1.SetTrimming(this.tabPage10, System.Drawing.StringTrimming.None);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.tabPage10, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			// 
+			// label55
+			// 
+			this.formPrintHelperComponent1.SetBackgroundColour(this.label55, System.Drawing.SystemColors.Control);
+			borderStyle72.BottomColour = System.Drawing.Color.Transparent;
+			borderStyle72.BottomWidth = 1F;
+			borderStyle72.LeftColour = System.Drawing.Color.Transparent;
+			borderStyle72.LeftWidth = 1F;
+			borderStyle72.RightColour = System.Drawing.Color.Transparent;
+			borderStyle72.RightWidth = 1F;
+			borderStyle72.TopColour = System.Drawing.Color.Transparent;
+			borderStyle72.TopWidth = 1F;
+			this.formPrintHelperComponent1.SetBorder(this.label55, borderStyle72);
+			this.formPrintHelperComponent1.SetBoundingRectangle(this.label55, new System.Drawing.Rectangle(0, 0, 100, 23));
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.label55, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.label55.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.formPrintHelperComponent1.SetForegroundColour(this.label55, System.Drawing.SystemColors.ControlText);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.label55, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
+			this.label55.Location = new System.Drawing.Point(17, 14);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label55, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.label55.Name = "label55";
+			this.formPrintHelperComponent1.SetPrint(this.label55, false);
+			this.formPrintHelperComponent1.SetPrintFont(this.label55, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+			this.formPrintHelperComponent1.SetPrintMethod(this.label55, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintOnPages(this.label55, ((System.Collections.Generic.List<bool>)(resources.GetObject("label55.PrintOnPages"))));
+			this.formPrintHelperComponent1.SetPropertyToPrint(this.label55, "Text");
+			this.label55.Size = new System.Drawing.Size(507, 45);
+			this.formPrintHelperComponent1.SetStretch(this.label55, false);
+			this.label55.TabIndex = 0;
+			this.label55.Text = "This project is supported by the Meadowbrook Grant Program";
+			this.formPrintHelperComponent1.SetTrimming(this.label55, System.Drawing.StringTrimming.None);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.label55, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			// 
+			// pictureBox11
+			// 
+			this.formPrintHelperComponent1.SetBackgroundColour(this.pictureBox11, System.Drawing.SystemColors.Control);
+			borderStyle73.BottomColour = System.Drawing.Color.Transparent;
+			borderStyle73.BottomWidth = 1F;
+			borderStyle73.LeftColour = System.Drawing.Color.Transparent;
+			borderStyle73.LeftWidth = 1F;
+			borderStyle73.RightColour = System.Drawing.Color.Transparent;
+			borderStyle73.RightWidth = 1F;
+			borderStyle73.TopColour = System.Drawing.Color.Transparent;
+			borderStyle73.TopWidth = 1F;
+			this.formPrintHelperComponent1.SetBorder(this.pictureBox11, borderStyle73);
+			this.formPrintHelperComponent1.SetBoundingRectangle(this.pictureBox11, new System.Drawing.Rectangle(0, 0, 100, 50));
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox11, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetForegroundColour(this.pictureBox11, System.Drawing.SystemColors.ControlText);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.pictureBox11, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
+			this.pictureBox11.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox11.Image")));
+			this.pictureBox11.Location = new System.Drawing.Point(20, 42);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox11, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.pictureBox11.Name = "pictureBox11";
+			this.formPrintHelperComponent1.SetPrint(this.pictureBox11, false);
+			this.formPrintHelperComponent1.SetPrintFont(this.pictureBox11, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox11, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintOnPages(this.pictureBox11, ((System.Collections.Generic.List<bool>)(resources.GetObject("pictureBox11.PrintOnPages"))));
+			this.formPrintHelperComponent1.SetPropertyToPrint(this.pictureBox11, "Text");
+			this.pictureBox11.Size = new System.Drawing.Size(372, 145);
+			this.pictureBox11.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+			this.formPrintHelperComponent1.SetStretch(this.pictureBox11, false);
+			this.pictureBox11.TabIndex = 1;
+			this.pictureBox11.TabStop = false;
+			this.formPrintHelperComponent1.SetTrimming(this.pictureBox11, System.Drawing.StringTrimming.None);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox11, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			// 
+			// label69
+			// 
+			this.formPrintHelperComponent1.SetBackgroundColour(this.label69, System.Drawing.SystemColors.Control);
+			borderStyle74.BottomColour = System.Drawing.Color.Transparent;
+			borderStyle74.BottomWidth = 1F;
+			borderStyle74.LeftColour = System.Drawing.Color.Transparent;
+			borderStyle74.LeftWidth = 1F;
+			borderStyle74.RightColour = System.Drawing.Color.Transparent;
+			borderStyle74.RightWidth = 1F;
+			borderStyle74.TopColour = System.Drawing.Color.Transparent;
+			borderStyle74.TopWidth = 1F;
+			this.formPrintHelperComponent1.SetBorder(this.label69, borderStyle74);
+			this.formPrintHelperComponent1.SetBoundingRectangle(this.label69, new System.Drawing.Rectangle(0, 0, 100, 23));
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.label69, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.label69.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.formPrintHelperComponent1.SetForegroundColour(this.label69, System.Drawing.SystemColors.ControlText);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.label69, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
+			this.label69.Location = new System.Drawing.Point(17, 234);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label69, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.label69.Name = "label69";
+			this.formPrintHelperComponent1.SetPrint(this.label69, false);
+			this.formPrintHelperComponent1.SetPrintFont(this.label69, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+			this.formPrintHelperComponent1.SetPrintMethod(this.label69, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintOnPages(this.label69, ((System.Collections.Generic.List<bool>)(resources.GetObject("label69.PrintOnPages"))));
+			this.formPrintHelperComponent1.SetPropertyToPrint(this.label69, "Text");
+			this.label69.Size = new System.Drawing.Size(791, 84);
+			this.formPrintHelperComponent1.SetStretch(this.label69, false);
+			this.label69.TabIndex = 2;
+			this.label69.Text = "This project was originally supported in part by Northfield Extension Service, " +
+				"the Lakeside Fund through the Lakeside Agency, and the Riverbend" +
+				" Institute.";
+			this.formPrintHelperComponent1.SetTrimming(this.label69, System.Drawing.StringTrimming.None);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.label69, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			// 
+			// textBox4
+			// 
+			this.formPrintHelperComponent1.SetBackgroundColour(this.textBox4, System.Drawing.SystemColors.Window);
+			borderStyle75.BottomColour = System.Drawing.Color.Transparent;
+			borderStyle75.BottomWidth = 1F;
+			borderStyle75.LeftColour = System.Drawing.Color.Transparent;
+			borderStyle75.LeftWidth = 1F;
+			borderStyle75.RightColour = System.Drawing.Color.Transparent;
+			borderStyle75.RightWidth = 1F;
+			borderStyle75.TopColour = System.Drawing.Color.Transparent;
+			borderStyle75.TopWidth = 1F;
+			this.formPrintHelperComponent1.SetBorder(this.textBox4, borderStyle75);
+			this.formPrintHelperComponent1.SetBoundingRectangle(this.textBox4, new System.Drawing.Rectangle(0, 0, 100, 20));
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.textBox4, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetForegroundColour(this.textBox4, System.Drawing.SystemColors.WindowText);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.textBox4, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
+			this.textBox4.Location = new System.Drawing.Point(407, 42);
+			this.textBox4.Multiline = true;
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.textBox4, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.textBox4.Name = "textBox4";
+			this.formPrintHelperComponent1.SetPrint(this.textBox4, false);
+			this.formPrintHelperComponent1.SetPrintFont(this.textBox4, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
+			this.formPrintHelperComponent1.SetPrintMethod(this.textBox4, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintOnPages(this.textBox4, ((System.Collections.Generic.List<bool>)(resources.GetObject("textBox4.PrintOnPages"))));
+			this.formPrintHelperComponent1.SetPropertyToPrint(this.textBox4, "Text");
+			this.textBox4.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.textBox4.Size = new System.Drawing.Size(401, 163);
+			this.formPrintHelperComponent1.SetStretch(this.textBox4, false);
+			this.textBox4.TabIndex = 3;
+			this.textBox4.Text = resources.GetString("textBox4.Text");
+			this.formPrintHelperComponent1.SetTrimming(this.textBox4, System.Drawing.StringTrimming.None);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.textBox4, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			// 
+			// frmMain
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+			AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+			this.BackColor = System.Drawing.Color.White;
+			ClientSize = new System.Drawing.Size(910, 594);
+			this.Controls.Add(this.splitContainer1);
+			Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+			this.MinimumSize = new System.Drawing.Size(600, 400);
+			this.Name = "frmMain";
+			SizeGripStyle = System.Windows.Forms.SizeGripStyle.Show;
+			StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.Text = "Fuel Cost";
+			this.Paint += new System.Windows.Forms.PaintEventHandler(this.frmMain_Paint);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
+			this.tabControl1.ResumeLayout(false);
+			this.tabPage1.ResumeLayout(false);
+			this.flowLayoutPanel2.ResumeLayout(false);
+			this.colorPanel4.ResumeLayout(false);
+			this.colorPanel4.PerformLayout();
+			this.colorPanel1.ResumeLayout(false);
+			this.colorPanel1.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(pictureBox2)).EndInit();
+			this.colorPanel2.ResumeLayout(false);
+			this.colorPanel2.PerformLayout();
+			this.colorPanel20.ResumeLayout(false);
+			this.colorPanel20.PerformLayout();
+			this.colorPanel24.ResumeLayout(false);
+			this.colorPanel24.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(pictureBox3)).EndInit();
+			this.epcResultsPanel.ResumeLayout(false);
+			this.epcResultsPanel.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.fgEPC)).EndInit();
+			this.tabPage4.ResumeLayout(false);
+			this.flowLayoutPanel4.ResumeLayout(false);
+			this.colorPanel5.ResumeLayout(false);
+			this.colorPanel5.PerformLayout();
+			this.colorPanel6.ResumeLayout(false);
+			this.colorPanel6.PerformLayout();
+			this.colorPanel21.ResumeLayout(false);
+			this.colorPanel21.PerformLayout();
+			this.comparePanel.ResumeLayout(false);
+			this.comparePanel.PerformLayout();
+			this.colorPanel3.ResumeLayout(false);
+			this.colorPanel3.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(pictureBox5)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.dgCompare)).EndInit();
+			this.tabPage5.ResumeLayout(false);
+			this.tabControl2.ResumeLayout(false);
+			this.epc_input.ResumeLayout(false);
+			this.flowLayoutPanel5.ResumeLayout(false);
+			this.colorPanel7.ResumeLayout(false);
+			this.colorPanel7.PerformLayout();
+			this.colorPanel9.ResumeLayout(false);
+			this.colorPanel9.PerformLayout();
+			this.colorPanel10.ResumeLayout(false);
+			this.colorPanel10.PerformLayout();
+			this.colorPanel11.ResumeLayout(false);
+			this.colorPanel11.PerformLayout();
+			this.colorPanel12.ResumeLayout(false);
+			this.colorPanel12.PerformLayout();
+			this.colorPanel13.ResumeLayout(false);
+			this.colorPanel13.PerformLayout();
+			this.colorPanel14.ResumeLayout(false);
+			this.colorPanel14.PerformLayout();
+			this.colorPanel25.ResumeLayout(false);
+			this.colorPanel25.PerformLayout();
+			this.epc_results.ResumeLayout(false);
+			this.epc_results.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(pictureBox4)).EndInit();
+			this.colorPanel22.ResumeLayout(false);
+			this.colorPanel22.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(pictureBox6)).EndInit();
+			this.tabPage2.ResumeLayout(false);
+			this.tabControl3.ResumeLayout(false);
+			this.tabPage6.ResumeLayout(false);
+			this.flowLayoutPanel1.ResumeLayout(false);
+			this.colorPanel8.ResumeLayout(false);
+			this.colorPanel8.PerformLayout();
+			this.colorPanel23.ResumeLayout(false);
+			this.colorPanel23.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(pictureBox8)).EndInit();
+			this.colorPanel26.ResumeLayout(false);
+			this.colorPanel26.PerformLayout();
+			this.colorPanel15.ResumeLayout(false);
+			this.colorPanel15.PerformLayout();
+			this.colorPanel16.ResumeLayout(false);
+			this.colorPanel16.PerformLayout();
+			this.colorPanel17.ResumeLayout(false);
+			this.colorPanel17.PerformLayout();
+			this.colorPanel18.ResumeLayout(false);
+			this.colorPanel18.PerformLayout();
+			this.tabPage7.ResumeLayout(false);
+			this.flowLayoutPanel6.ResumeLayout(false);
+			this.panel5.ResumeLayout(false);
+			this.panel5.PerformLayout();
+			this.groupBox1.ResumeLayout(false);
+			this.groupBox2.ResumeLayout(false);
+			this.groupBox3.ResumeLayout(false);
+			this.groupBox4.ResumeLayout(false);
+			this.colorPanel19.ResumeLayout(false);
+			this.colorPanel19.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(pictureBox7)).EndInit();
+			this.tabPage3.ResumeLayout(false);
+			this.tabControl4.ResumeLayout(false);
+			this.tabPage8.ResumeLayout(false);
+			this.flowLayoutPanel3.ResumeLayout(false);
+			this.colorPanel28.ResumeLayout(false);
+			this.colorPanel28.PerformLayout();
+			this.colorPanel32.ResumeLayout(false);
+			this.colorPanel32.PerformLayout();
+			this.colorPanel34.ResumeLayout(false);
+			this.colorPanel34.PerformLayout();
+			this.colorPanel31.ResumeLayout(false);
+			this.colorPanel31.PerformLayout();
+			this.colorPanel29.ResumeLayout(false);
+			this.colorPanel29.PerformLayout();
+			this.colorPanel30.ResumeLayout(false);
+			this.colorPanel30.PerformLayout();
+			this.colorPanel33.ResumeLayout(false);
+			this.colorPanel33.PerformLayout();
+			this.colorPanel36.ResumeLayout(false);
+			this.colorPanel36.PerformLayout();
+			this.colorPanel27.ResumeLayout(false);
+			this.colorPanel27.PerformLayout();
+			this.tabPage9.ResumeLayout(false);
+			this.tabPage9.PerformLayout();
+			this.groupRepair.ResumeLayout(false);
+			this.colorPanel35.ResumeLayout(false);
+			this.colorPanel35.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox10)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox9)).EndInit();
+			this.splitContainer1.Panel1.ResumeLayout(false);
+			this.splitContainer1.Panel1.PerformLayout();
+			this.splitContainer1.Panel2.ResumeLayout(false);
+			this.splitContainer1.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.formPrintHelperComponent1)).EndInit();
+			this.tabPage10.ResumeLayout(false);
+			this.tabPage10.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(pictureBox11)).EndInit();
+			this.ResumeLayout(false);
+		}
+    }
+}
