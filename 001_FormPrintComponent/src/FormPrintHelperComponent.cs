@@ -546,6 +546,7 @@ namespace FormPrintComponent
             // Preview and print both pass through BeginPrint, so each run starts again from the
             // first template.
             _LogicalPageNumber = 1;
+            _PhysicalPageNumber = 0;
 
             foreach (ControlPrintSetting ct in _ControlSettings.Values)
             {
@@ -564,6 +565,15 @@ namespace FormPrintComponent
         {
             _PhysicalPageNumber = _PhysicalPageNumber + 1;
             bool morePages = false;
+            if (!_PreviewMode)
+            {
+                // Mono places printed text and pictures in points but lines in the page unit;
+                // drawing in points, scaled to hundredths of an inch, keeps them together.
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                e.Graphics.ScaleTransform(0.72f, 0.72f);
+            }
+            // The clip tells the controls where the page ends.
+            e.Graphics.SetClip(e.PageBounds);
             // The grid is drawn only in preview, only when it is switched on, and only with a
             // granularity above 0. A step of 0 would never move x forward.
             if ((_PreviewMode) && (_ShowGridOnPreview) && (_GridGranularity > 0))
@@ -618,7 +628,7 @@ namespace FormPrintComponent
             // with three templates and no overflow, the job gives three physical pages.
             if (_LogicalPageNumber < LogicalPages)
             {
-                IList<ControlPrintSetting> CtrlsOnNextLogicalPage = _ControlSettings.ControlsToPrintForLogicalPage(_LogicalPageNumber);
+                IList<ControlPrintSetting> CtrlsOnNextLogicalPage = _ControlSettings.ControlsToPrintForLogicalPage(_LogicalPageNumber + 1);
                 foreach (ControlPrintSetting ct in CtrlsOnNextLogicalPage)
                 {
                     ct.NewLogicalPage();
