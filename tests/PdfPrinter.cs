@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -60,6 +61,16 @@ namespace Tests
         {
             string pages = page > 0 ? "-f " + page + " -l " + page + " " : "";
             return Run("pdftotext", "-layout " + pages + "\"" + pdf + "\" -");
+        }
+
+        /// <summary>
+        /// The first page as a picture, 50 dots an inch.
+        /// </summary>
+        public static Bitmap Picture(string pdf)
+        {
+            string png = Path.GetTempFileName();
+            Run("pdftoppm", "-png -r 50 -f 1 -l 1 -singlefile \"" + pdf + "\" \"" + png + "\"");
+            return new Bitmap(png + ".png");
         }
 
         static string Run(string file, string arguments)

@@ -531,8 +531,8 @@ namespace FormPrintComponent
                 }
             }
             // Preview mode decides whether the grid is drawn and is passed to BeforePrint
-            // handlers.
-            if (e.PrintAction == PrintAction.PrintToPreview)
+            // handlers. Mono gives no PrintAction here, so the preview controller tells it too.
+            if ((e.PrintAction == PrintAction.PrintToPreview) || PrintDocument_Form.PrintController.IsPreview)
             {
                 this._PreviewMode = true;
             }
@@ -570,7 +570,7 @@ namespace FormPrintComponent
                 // Mono places printed text and pictures in points but lines in the page unit;
                 // drawing in points, scaled to hundredths of an inch, keeps them together.
                 e.Graphics.PageUnit = GraphicsUnit.Point;
-                e.Graphics.ScaleTransform(0.72f, 0.72f);
+                e.Graphics.Transform = new System.Drawing.Drawing2D.Matrix(0.72f, 0, 0, 0.72f, 0, 0);
             }
             // The clip tells the controls where the page ends.
             e.Graphics.SetClip(e.PageBounds);
@@ -628,7 +628,7 @@ namespace FormPrintComponent
             // with three templates and no overflow, the job gives three physical pages.
             if (_LogicalPageNumber < LogicalPages)
             {
-                IList<ControlPrintSetting> CtrlsOnNextLogicalPage = _ControlSettings.ControlsToPrintForLogicalPage(_LogicalPageNumber + 1);
+                IList<ControlPrintSetting> CtrlsOnNextLogicalPage = _ControlSettings.ControlsToPrintForLogicalPage(_LogicalPageNumber);
                 foreach (ControlPrintSetting ct in CtrlsOnNextLogicalPage)
                 {
                     ct.NewLogicalPage();
