@@ -3,10 +3,8 @@ using System.Drawing;
 using FormPrintComponent;
 using NPlot;
 using NPlot.Windows;
-using Selector;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
-using Selector.Library;
 using System.Windows.Forms;
 
 namespace FuelCost
