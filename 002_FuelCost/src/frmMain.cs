@@ -337,6 +337,9 @@ namespace FuelCost
             // Bindings are built before the model's events are hooked up. This first pass is
             // therefore not triggered again by a ModelUpdate.
             RefreshBindings();
+            // Under Mono a binding does not read its source again when another box writes to it,
+            // so leaving a bound box rebinds them all and a shared value shows on every tab.
+            RebindOnLeaving(this);
 
             // Every model update rebuilds all bindings through ModelUpdate.
             fcmodel.ModelUpdate += new ModelUpdated(this.ModelUpdate);
@@ -528,6 +531,18 @@ namespace FuelCost
             txtReplaceFuelCost4.DataBindings.Add("Text", fcmodel, "ReplaceFuelCost4", true, DataSourceUpdateMode.OnPropertyChanged);
         }
         
+        private void RebindOnLeaving(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c.DataBindings.Count > 0)
+                {
+                    c.Validated += delegate { RefreshBindings(); };
+                }
+                RebindOnLeaving(c);
+            }
+        }
+
         /// <summary>
         /// The chosen fuel becomes epcFuel. Rebinding follows so the cost boxes edit the new fuel
         /// rather than the previous one.
@@ -642,7 +657,7 @@ namespace FuelCost
             // The header row and the first column are never highlighted.
             if (e.RowIndex > 0 && e.ColumnIndex > 0)
             {
-                if (senderView.Rows[0].Cells[e.ColumnIndex].Value == (object)fcmodel.epcFuel.cost.ToString("$0.00 / " + fcmodel.epcFuel.units))
+                if (Equals(senderView.Rows[0].Cells[e.ColumnIndex].Value, fcmodel.epcFuel.cost.ToString((fcmodel.epcFuel.name == "Electricity") ? "$0.000" : "$0.00") + "/" + fcmodel.epcFuel.units))
                 {
                     e.CellStyle.BackColor = Color.SteelBlue;
                     e.CellStyle.ForeColor = Color.White;

@@ -6,8 +6,7 @@ namespace FuelCost
 {
     /// <summary>
     /// A fuel: its name, the water horsepower-hours one unit of it gives (whphours), its unit and
-    /// its price per unit (cost), which the cost boxes bind to and edit. Fuels with the same name
-    /// are equal, since GetFuels builds new ones on every call.
+    /// its price per unit (cost), which the cost boxes bind to and edit.
     /// </summary>
     public class fuel : INotifyPropertyChanged
     {
@@ -70,17 +69,6 @@ namespace FuelCost
         public double EquivalentCost(double price, double otherWhphours)
         {
             return price / otherWhphours * _whphours;
-        }
-
-        public override bool Equals(object obj)
-        {
-            fuel other = obj as fuel;
-            return (other != null) && (other._name == _name);
-        }
-
-        public override int GetHashCode()
-        {
-            return (_name == null) ? 0 : _name.GetHashCode();
         }
     }
 }
