@@ -360,5 +360,57 @@ namespace Tests
             Assert.False(form.Visible);
             Assert.Equal(new[] { "All done?", "All done?" }, dialogs);
         }
+
+        /// <summary>
+        /// Whether the band of rows from top to bottom (in 1/100 inch) holds a pixel of about
+        /// this colour.
+        /// </summary>
+        static bool Has(Bitmap page, int top, int bottom, Func<Color, bool> colour)
+        {
+            for (int y = top / 2; y < bottom / 2; y++)
+            {
+                for (int x = 0; x < page.Width; x++)
+                {
+                    if (colour(page.GetPixel(x, y)))
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
+        [Fact]
+        public void Print_results_prints_the_header_on_each_page_and_the_tab_spilling_onto_the_next()
+        {
+            Type("txtPSI", "40");
+            Type("txtLift", "100");
+            Type("txtCost", "3");
+            Click("button1");
+            Size size = form.Size;
+            List<string> pages = new List<string>();
+            form.formPrintHelperComponent1.PagePrinted += (s, e) => pages.Add(e.LogicalPage + "/" + e.PhysicalPage + " " + form.Size);
+
+            string pdf = PdfPrinter.Print(() => Click("button5"));
+
+            Assert.Equal(new[] { "Print" }, dialogs);
+            Assert.Equal(new[] { "1/1 {Width=850, Height=2000}", "1/2 {Width=850, Height=2000}" }, pages);
+            Assert.Equal(2, PdfPrinter.PageCount(pdf));
+            Assert.Equal(size, form.Size);
+            Func<Color, bool> dark = c => c.R < 100 && c.G < 100 && c.B < 100;
+            Func<Color, bool> banner = c => c.R > 220 && c.G > 180 && c.G < 220 && c.B < 100;
+            Bitmap first = PdfPrinter.Picture(pdf, 1);
+            Bitmap second = PdfPrinter.Picture(pdf, 2);
+            Assert.True(Has(first, 0, 75, dark));
+            Assert.True(Has(second, 0, 75, dark));
+            Assert.True(Has(first, 75, 1000, banner));
+            Assert.False(Has(second, 75, 1169, banner));
+
+            answer = "Cancel";
+            Click("button5");
+            Assert.Equal(new[] { "Print", "Print" }, dialogs);
+            Assert.Equal(2, pages.Count);
+            Assert.Equal(size, form.Size);
+        }
     }
 }

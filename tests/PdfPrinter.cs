@@ -64,12 +64,12 @@ namespace Tests
         }
 
         /// <summary>
-        /// The first page as a picture, 50 dots an inch.
+        /// A page (1-based) as a picture, 50 dots an inch.
         /// </summary>
-        public static Bitmap Picture(string pdf)
+        public static Bitmap Picture(string pdf, int page = 1)
         {
             string png = Path.GetTempFileName();
-            Run("pdftoppm", "-png -r 50 -f 1 -l 1 -singlefile \"" + pdf + "\" \"" + png + "\"");
+            Run("pdftoppm", "-png -r 50 -f " + page + " -l " + page + " -singlefile \"" + pdf + "\" \"" + png + "\"");
             return new Bitmap(png + ".png");
         }
 
