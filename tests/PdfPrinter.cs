@@ -17,7 +17,7 @@ namespace Tests
     {
         static string Folder
         {
-            get { return Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF"); }
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"); }
         }
 
         /// <summary>
