@@ -70,6 +70,21 @@ namespace Tests
             Assert.Equal(1, pages);
         }
 
+        [Fact]
+        public void Print_prints_and_Preview_previews_whatever_ran_before()
+        {
+            WhenOpen(f => f is PrintPreviewDialog, f => f.Close());
+            printer.Preview();
+            PdfPrinter.Print(printer.Print);
+            WhenOpen(f => f.Text == "Print", f => Click(f, "OK"));
+            printer.PrintSetup();
+            PdfPrinter.Print(printer.Print);
+            WhenOpen(f => f is PrintPreviewDialog, f => f.Close());
+            printer.Preview();
+
+            Assert.Equal(new[] { true, false, false, true }, before);
+        }
+
         static bool HasGridColour(Bitmap page)
         {
             for (int x = 0; x < page.Width; x += 2)

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using FormPrintComponent;
 using Xunit;
@@ -88,6 +89,23 @@ namespace Tests
             pdf = PdfPrinter.Print(printer.Print);
             Assert.Equal(1, PdfPrinter.PageCount(pdf));
             Assert.DoesNotContain("line30", PdfPrinter.Text(pdf));
+        }
+
+        [Fact]
+        public void A_landscape_page_prints_past_the_portrait_width_and_spills_every_row_once()
+        {
+            Add(new Label(), "WIDE", new Rectangle(850, 100, 250, 40));
+            TextBox textBox = Add(new TextBox(), Lines(40), new Rectangle(100, 450, 500, 600));
+            textBox.Multiline = true;
+            textBox.Text = Lines(40);
+            printer.SetDataOverflowAction(textBox, ControlPrintSetting.DataOverflowActions.SpillOverNextPage);
+            printer.Landscape = true;
+
+            string pdf = PdfPrinter.Print(printer.Print);
+
+            Assert.Contains("WIDE", PdfPrinter.Text(pdf, 1));
+            IEnumerable<string> rows = Regex.Matches(PdfPrinter.Text(pdf), "line\\d+").Cast<Match>().Select(m => m.Value);
+            Assert.Equal(Enumerable.Range(1, 40).Select(i => "line" + i), rows);
         }
 
         [Fact]

@@ -28,6 +28,10 @@ namespace FormPrintComponent
     public partial class FormPrintHelperComponent : Component, IExtenderProvider, ISupportInitialize
     {
         private bool _PreviewMode = false;
+        /// <summary>
+        /// The Mono workarounds below apply only when the program runs on Mono.
+        /// </summary>
+        private static readonly bool _OnMono = System.Type.GetType("Mono.Runtime") != null;
         private int _PhysicalPageNumber = 1;
         /// <summary>
         /// This stays 0 until BeginPrint sets it to 1 for a run.
@@ -258,7 +262,19 @@ namespace FormPrintComponent
                 PrinterSettings pd = new PrinterSettings();
                 PrintDocument_Form.PrinterSettings.PrinterName = pd.PrinterName;
             }
+            // Mono's preview reuses a status-dialog controller that it finds on the document (the
+            // print dialog leaves one there) and leaves its own preview controller behind, so the
+            // document's controller is set aside for the preview and put back after it.
+            PrintController controller = PrintDocument_Form.PrintController;
+            if (_OnMono)
+            {
+                PrintDocument_Form.PrintController = new StandardPrintController();
+            }
             PrintPreviewDialog_FormPrint.ShowDialog();
+            if (_OnMono)
+            {
+                PrintDocument_Form.PrintController = controller;
+            }
         }
 
         public void Print()
@@ -532,7 +548,7 @@ namespace FormPrintComponent
             }
             // Preview mode decides whether the grid is drawn and is passed to BeforePrint
             // handlers. Mono gives no PrintAction here, so the preview controller tells it too.
-            if ((e.PrintAction == PrintAction.PrintToPreview) || PrintDocument_Form.PrintController.IsPreview)
+            if ((e.PrintAction == PrintAction.PrintToPreview) || (_OnMono && PrintDocument_Form.PrintController.IsPreview))
             {
                 this._PreviewMode = true;
             }
@@ -565,15 +581,21 @@ namespace FormPrintComponent
         {
             _PhysicalPageNumber = _PhysicalPageNumber + 1;
             bool morePages = false;
-            if (!_PreviewMode)
+            if (_OnMono && !_PreviewMode)
             {
                 // Mono places printed text and pictures in points but lines in the page unit;
                 // drawing in points, scaled to hundredths of an inch, keeps them together.
                 e.Graphics.PageUnit = GraphicsUnit.Point;
                 e.Graphics.Transform = new System.Drawing.Drawing2D.Matrix(0.72f, 0, 0, 0.72f, 0, 0);
             }
-            // The clip tells the controls where the page ends.
-            e.Graphics.SetClip(e.PageBounds);
+            // The clip tells the controls where the page ends. Mono's PageBounds stays portrait
+            // on a landscape page.
+            Rectangle page = e.PageBounds;
+            if (_OnMono && e.PageSettings.Landscape)
+            {
+                page = new Rectangle(0, 0, page.Height, page.Width);
+            }
+            e.Graphics.SetClip(page);
             // The grid is drawn only in preview, only when it is switched on, and only with a
             // granularity above 0. A step of 0 would never move x forward.
             if ((_PreviewMode) && (_ShowGridOnPreview) && (_GridGranularity > 0))
