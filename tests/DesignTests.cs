@@ -88,7 +88,7 @@ namespace Tests
             Pen pen = (Pen)converter.ConvertFromInvariantString("Blue,3");
             Assert.Equal(Color.Blue.ToArgb(), pen.Color.ToArgb());
             Assert.Equal(3, pen.Width);
-            Assert.Equal(1, ((Pen)converter.ConvertFromInvariantString("Blue,2.5")).Width);
+            Assert.Equal(2.5f, ((Pen)converter.ConvertFromInvariantString("Blue,2.5")).Width);
         }
     }
 }

@@ -46,6 +46,8 @@ namespace Tests
             printer.LogicalPages = 3;
             Assert.Equal(new[] { true, true, true }, printer.GetPrintOnPages(some));
             printer.GetPrintOnPages(some)[0] = false;
+            Label late = Add(new Label(), "LATE", new Rectangle(50, 210, 300, 30));
+            printer.SetMultipagePrintMethod(late, ControlPrintSetting.MultiPagePrintMethods.OnControlBySpecifyingWhatPages);
 
             string pdf = PdfPrinter.Print(printer.Print);
 
@@ -55,6 +57,7 @@ namespace Tests
             Assert.Equal(new[] { true, false, true }, pages.Select(p => p.Contains("ODD")));
             Assert.Equal(new[] { false, true, false }, pages.Select(p => p.Contains("EVEN")));
             Assert.Equal(new[] { false, true, true }, pages.Select(p => p.Contains("SOME")));
+            Assert.All(pages, p => Assert.Contains("LATE", p));
 
             printer.LogicalPages = 2;
             Assert.Equal(new[] { false, true }, printer.GetPrintOnPages(some));

@@ -19,7 +19,7 @@ namespace FormPrintComponent
         private uint _LogicalPageCount = 1;
         /// <summary>
         /// Setting the count copies it to every setting already stored; settings created later
-        /// through the indexer are not updated here.
+        /// through the indexer take it when they are created.
         /// </summary>
         public uint LogicalPageCount {
             get { return this._LogicalPageCount; }
@@ -51,6 +51,7 @@ namespace FormPrintComponent
                     else {
                         this.Add(indexer, new ControlPrintSetting(indexer));
                     }
+                    base[indexer].LogicalPageCount = this._LogicalPageCount;
                 }
                 return base[indexer];
             }

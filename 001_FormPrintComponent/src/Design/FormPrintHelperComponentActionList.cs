@@ -66,6 +66,9 @@ namespace FormPrintComponent.Design
             set {
                 if(_Component != null)
                     _Component.ShowGridOnPreview=value;
+                // The granularity item comes and goes with the grid, so the panel is rebuilt.
+                if(_designerActionUISvc != null)
+                    _designerActionUISvc.Refresh(this.Component);
             }
         }
         #endregion

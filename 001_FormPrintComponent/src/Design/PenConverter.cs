@@ -29,9 +29,9 @@ namespace FormPrintComponent.Design
             if(destinationType == typeof(System.String) ) {
                 if(value.GetType() == typeof(Pen)) {
                     var cfc = new System.Drawing.ColorConverter();
-                    // Width is a float formatted with the current culture, so a fractional width
-                    // can contain a comma and split wrongly on reading back.
-                    return cfc.ConvertToInvariantString(  ((Pen)value).Color ) + "," + ((Pen)value).Width.ToString();
+                    // Width is written in the invariant culture, so its decimal point is never a
+                    // comma that would split wrongly on reading back.
+                    return cfc.ConvertToInvariantString(  ((Pen)value).Color ) + "," + ((Pen)value).Width.ToString(System.Globalization.CultureInfo.InvariantCulture);
                 } else {
                     return base.ConvertTo(context, culture, value, destinationType);
                 }
@@ -39,14 +39,14 @@ namespace FormPrintComponent.Design
             return base.ConvertTo(context, culture, value, destinationType);
         }
         /// <summary>
-        /// Reads "color,width"; color falls back to black and width to 1 when missing or not an
-        /// integer.
+        /// Reads "color,width"; color falls back to black and width to 1 when missing or not a
+        /// number.
         /// </summary>
         public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
         {
             if(value.GetType() == typeof(String)) {
                 var c = Color.Black;
-                var w = 1;
+                float w = 1;
                 // Split always returns at least one element, so the color part is always parsed,
                 // even from an empty string.
                 var styleValues = ((String)value).Split(',');
@@ -55,8 +55,7 @@ namespace FormPrintComponent.Design
                     c = (Color)cfc.ConvertFromInvariantString(context, styleValues[0]);
                 }
                 if(styleValues.Length > 1) {
-                    // Only whole numbers parse: "2.5" becomes width 1.
-                    if(!Int32.TryParse(styleValues[1], out w)) w = 1;
+                    if(!Single.TryParse(styleValues[1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out w)) w = 1;
                 }
                 if(context != null)
                     context.OnComponentChanging();
