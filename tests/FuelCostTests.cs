@@ -242,6 +242,29 @@ namespace Tests
                 "Please enter a pumping water lift and friction head loss", "Please enter an annual irrigation application depth" }, alerts);
         }
 
+        [Fact]
+        public void Electricity_costs_charge_every_kWh_of_the_season_and_overage_only_past_the_limit()
+        {
+            object model = typeof(frmMain).GetField("fcmodel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Action<string, object> set = (name, value) => model.GetType().GetProperty(name).SetValue(model, value);
+            set("acres", 120.0); set("depth", 12.0); set("gpm", 900.0); set("psi", 40.0); set("lift", 100.0);
+            set("flatRate", 0.1); set("monthlyMin", 50.0); set("months", 6.0);
+            DataGridView grid = new DataGridView();
+            Func<string, string> row = label => ((System.Data.DataTable)grid.DataSource).Rows.Cast<System.Data.DataRow>().Single(r => (string)r[0] == label)[1].ToString();
+
+            Assert.True((bool)model.GetType().GetMethod("ElectricityCosts").Invoke(model, new object[] { grid }));
+            Assert.Equal("724 hours", row("Season Pumping Hours"));
+            Assert.Equal("49.41 kWh/hr", row("Electricity Use"));
+            Assert.Equal("$3,577.79", row("Total Cost"));
+            Assert.Equal("$0.11", row("Equivalent Electrical Rate"));
+
+            set("eVariable", true); set("kwhLimit", 50000.0); set("initRate", 0.1); set("kwhAdd", 0.08);
+            Assert.True((bool)model.GetType().GetMethod("ElectricityCosts").Invoke(model, new object[] { grid }));
+            Assert.Equal("0 hours", row("Overage Rate - Hours"));
+            Assert.Equal("$3,577.79", row("Total Cost"));
+            Assert.Empty(alerts);
+        }
+
         void CurrentSystem()
         {
             Type("txtPSI", "40");

@@ -57,6 +57,8 @@ public partial class frmMain : System.Windows.Forms.Form
             // does the shrinking. For example, an 850 x 2000 form on 850 x 1100 paper gives a rate
             // of 0.55 and a 467 x 1100 printed image.
             h.DrawImage(image, new System.Drawing.Rectangle(0, 0, showimage.Width, showimage.Height));
+            image.Dispose();
+            showimage.Dispose();
 
 
 

@@ -9,6 +9,7 @@ namespace FuelCost
     public partial class frmMain : Form
     {
         private Bitmap memoryImage;
+        private Font cellFont;
         private System.ComponentModel.IContainer components;
         private PictureBox pictureBox1;
         private TabControl tabControl1;
@@ -616,7 +617,10 @@ namespace FuelCost
             {
                 e.Value = Convert.ToDouble(e.Value);
                 e.CellStyle.Format = "$0.00";
-                e.CellStyle.Font = new Font(e.CellStyle.Font.FontFamily, 8);
+                // One font serves every cell, so formatting a cell allocates no new font.
+                if (cellFont == null)
+                    cellFont = new Font(e.CellStyle.Font.FontFamily, 8);
+                e.CellStyle.Font = cellFont;
             }
 
             // The top-left cell sits in both header bands and gets a caption instead of a value.
@@ -632,7 +636,10 @@ namespace FuelCost
         /// </summary>
         private void frmMain_Paint(object sender, PaintEventArgs e)
         {
-            e.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, 50), Color.FromArgb(235, 235, 235), Color.White), new Rectangle(0, 0, this.Width, 50));
+            using (System.Drawing.Drawing2D.LinearGradientBrush brush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, 50), Color.FromArgb(235, 235, 235), Color.White))
+            {
+                e.Graphics.FillRectangle(brush, new Rectangle(0, 0, this.Width, 50));
+            }
         }
 
         /// <summary>
@@ -797,6 +804,8 @@ namespace FuelCost
 
 
             printDialog.UseEXDialog = true;
+            // The printer and settings chosen in the dialog go to pd, which prints the form.
+            printDialog.Document = pd;
             DialogResult result = printDialog.ShowDialog();
 
             // A cancelled dialog leaves memoryImage and the printer untouched.
@@ -807,10 +816,15 @@ namespace FuelCost
             // appears in the image as it is on screen.
             Graphics grfx1 = this.CreateGraphics();
             Size s1 = this.Bounds.Size;
-            // The bitmap takes its resolution from the form's Graphics.
+            // The bitmap takes its resolution from the form's Graphics. The earlier snapshot is
+            // released before it is replaced.
+            if (memoryImage != null)
+                memoryImage.Dispose();
             memoryImage = new Bitmap(s1.Width, s1.Height, grfx1);
             Graphics memoryGraphics = Graphics.FromImage(memoryImage);
             memoryGraphics.CopyFromScreen(Location.X, Location.Y, 0, 0, s1);
+            memoryGraphics.Dispose();
+            grfx1.Dispose();
             // The snapshot is held in a field so it outlives this method while the print job runs.
             pd.Print();
         }

@@ -1105,7 +1105,7 @@ namespace FuelCost
             {
                 // The value is recomputed only when all three inputs are positive. Otherwise
                 // SeasonalHours keeps its last value, which starts at 0.
-                SeasonalHours = (gpm / 452.57) * (depth * acres);
+                SeasonalHours = (depth * acres) / (gpm / 452.57);
             }
         }
 
@@ -1245,9 +1245,8 @@ namespace FuelCost
                 r = t.NewRow();
 
                 r[0] = "Overage Rate - Hours";
-                // If SeasonalHours is below InitialHours, this count is negative. The same
-                // negative value feeds into the total cost.
-                r[1] = (SeasonalHours - InitialHours()).ToString("###,##0") + " hours";
+                // If SeasonalHours is below InitialHours, no hours are at the overage rate.
+                r[1] = Math.Max(0, SeasonalHours - InitialHours()).ToString("###,##0") + " hours";
 
                 t.Rows.Add(r);
 
@@ -1263,16 +1262,17 @@ namespace FuelCost
             r = t.NewRow();
 
             r[0] = "Total Cost";
-            // For variable rates, the total is initial hours at the initial hourly cost plus the
-            // remaining hours at the overage hourly cost.
+            // A flat rate charges every kWh of the season. For variable rates, the total is the
+            // hours up to InitialHours at the initial hourly cost plus any remaining hours at the
+            // overage hourly cost.
             double totcost = eFlat
-                ? SeasonalHours * flatRate
-                : InitialHours() * InitialRateHourlyCost() + (SeasonalHours - InitialHours()) * OverageRateHourlyCost();
+                ? SeasonalHours * ElectricityUsage() * flatRate
+                : Math.Min(SeasonalHours, InitialHours()) * InitialRateHourlyCost() + Math.Max(0, SeasonalHours - InitialHours()) * OverageRateHourlyCost();
             r[1] = totcost.ToString("$###,##0.00");
             t.Rows.Add(r);
 
-            // avgrate1 stays 0 on a flat rate, so it adds nothing to the equivalent rate.
-            double avgrate1 = 0d;
+            // On a flat rate the rate schedule's average is the flat rate itself.
+            double avgrate1 = eFlat ? flatRate : 0d;
 
             if (eVariable)
             {
