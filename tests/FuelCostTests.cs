@@ -17,6 +17,7 @@ namespace Tests
     public class FuelCostTests : IDisposable
     {
         frmMain form = new frmMain();
+        object model;
         List<string> alerts = new List<string>();
         List<string> dialogs = new List<string>();
         string answer = "OK";
@@ -24,7 +25,7 @@ namespace Tests
 
         public FuelCostTests()
         {
-            object model = typeof(frmMain).GetField("fcmodel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            model = typeof(frmMain).GetField("fcmodel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             EventInfo alert = model.GetType().GetEvent("ModelAlert");
             alert.AddEventHandler(model, Delegate.CreateDelegate(alert.EventHandlerType, this, typeof(FuelCostTests).GetMethod("Alert")));
             closer.Interval = 200;
@@ -245,7 +246,6 @@ namespace Tests
         [Fact]
         public void Electricity_costs_charge_every_kWh_of_the_season_and_overage_only_past_the_limit()
         {
-            object model = typeof(frmMain).GetField("fcmodel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             Action<string, object> set = (name, value) => model.GetType().GetProperty(name).SetValue(model, value);
             set("acres", 120.0); set("depth", 12.0); set("gpm", 900.0); set("psi", 40.0); set("lift", 100.0);
             set("flatRate", 0.1); set("monthlyMin", 50.0); set("months", 6.0);
