@@ -905,22 +905,22 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBorder(this.fcLabel4, borderStyle13);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.fcLabel4, new System.Drawing.Rectangle(375, 68, 72, 18));
             this.fcLabel4.Calculated = false;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
-            this.InitializeComponentPart10();
-            this.InitializeComponentPart11();
-            this.InitializeComponentPart12();
-            this.InitializeComponentPart13();
-            this.InitializeComponentPart14();
-            this.InitializeComponentPart15();
-            this.InitializeComponentPart16();
-            this.InitializeComponentPart17();
+            this.InitializeEstimateInputs();
+            this.InitializeEstimateResults();
+            this.InitializeCompareTab();
+            this.InitializeEvaluateInputs();
+            this.InitializeEvaluateFuel();
+            this.InitializeEvaluateResults();
+            this.InitializeEvaluateFigures();
+            this.InitializeUpgradeTab();
+            this.InitializeUpgradeFuel();
+            this.InitializeUpgradeAlternatives();
+            this.InitializeUpgradeResults();
+            this.InitializeUpgradeOutputs();
+            this.InitializeRepairInputs();
+            this.InitializeRepairCosts();
+            this.InitializeRepairResults();
+            this.InitializeHeaderAndAbout();
         }
     }
 }

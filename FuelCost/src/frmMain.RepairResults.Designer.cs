@@ -9,7 +9,7 @@ namespace FuelCost
     
     public partial class frmMain : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart16() {
+        private void InitializeRepairResults() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             FormPrintComponent.BorderStyle borderStyle1 = new FormPrintComponent.BorderStyle();
             FormPrintComponent.BorderStyle borderStyle2 = new FormPrintComponent.BorderStyle();

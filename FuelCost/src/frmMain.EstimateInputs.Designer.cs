@@ -10,7 +10,7 @@ namespace FuelCost {
 		/// <summary>
 		///Lays out the head captions, the fuel selection panel and the start of the action bar
 		/// </summary>
-		private void InitializeComponentPart2() {
+		private void InitializeEstimateInputs() {
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(frmMain));
 			Color panelBack = Color.FromArgb(242, 248, 251);
 

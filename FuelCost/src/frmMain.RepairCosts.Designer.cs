@@ -12,7 +12,7 @@ namespace FuelCost
 		/// PrintOnPages resource keys use control names; renaming a control needs matching resource
 		/// keys.
 		/// </summary>
-		private void InitializeComponentPart15() {
+		private void InitializeRepairCosts() {
                         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             FormPrintComponent.BorderStyle borderStyle1 = new FormPrintComponent.BorderStyle();
             FormPrintComponent.BorderStyle borderStyle2 = new FormPrintComponent.BorderStyle();

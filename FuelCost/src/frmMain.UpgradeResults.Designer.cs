@@ -14,7 +14,7 @@ namespace FuelCost
         /// Each "&lt;name&gt;.PrintOnPages" resource must hold a List&lt;bool&gt;, or the cast
         /// throws.
         /// </summary>
-        private void InitializeComponentPart12()
+        private void InitializeUpgradeResults()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.formPrintHelperComponent1.SetForegroundColour(this.lblDollar2, System.Drawing.Color.RoyalBlue);

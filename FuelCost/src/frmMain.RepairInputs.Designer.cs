@@ -2,7 +2,7 @@ namespace FuelCost
 {
     partial class frmMain
     {
-        private void InitializeComponentPart14()
+        private void InitializeRepairInputs()
         {
 System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 this.formPrintHelperComponent1.SetPrintOnPages(this.tabPage8, ((System.Collections.Generic.List<bool>)(resources.GetObject("tabPage8.PrintOnPages"))));

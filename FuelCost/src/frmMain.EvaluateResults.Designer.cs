@@ -2,7 +2,7 @@ namespace FuelCost
 {
     partial class frmMain
     {
-        private void InitializeComponentPart7()
+        private void InitializeEvaluateResults()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.formPrintHelperComponent1.SetPrint(this.lblFuelInfo, false);

@@ -20,7 +20,7 @@ namespace FuelCost
 		/// Do not change the method contents inside the source code editor. The Forms designer might
 		/// not be able to load this method if it was changed manually.
 		/// </summary>
-		private void InitializeComponentPart4()
+		private void InitializeCompareTab()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 			FormPrintComponent.BorderStyle border1 = new FormPrintComponent.BorderStyle();

@@ -16,7 +16,7 @@ namespace FuelCost
         /// Lays out the pumping-cost input tab; SetPrint(false) keeps each control here off the
         /// printout.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeEvaluateInputs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             FormPrintComponent.BorderStyle borderStyle1 = new FormPrintComponent.BorderStyle();

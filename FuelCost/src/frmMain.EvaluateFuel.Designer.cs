@@ -8,7 +8,7 @@ namespace FuelCost
         /// Lays out the depth, fuel, evaluate-button and results controls, each with its own print
         /// settings.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeEvaluateFuel()
         {
 
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));

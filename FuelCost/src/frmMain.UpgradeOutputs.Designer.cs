@@ -8,7 +8,7 @@ namespace FuelCost
         /// <summary>
         /// Print fonts and colours repeat each control's screen values; change both together.
         /// </summary>
-        private void InitializeComponentPart13() {
+        private void InitializeUpgradeOutputs() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             FormPrintComponent.BorderStyle borderStyle65 = new FormPrintComponent.BorderStyle();
             FormPrintComponent.BorderStyle borderStyle66 = new FormPrintComponent.BorderStyle();

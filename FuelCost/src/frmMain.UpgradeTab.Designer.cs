@@ -16,7 +16,7 @@ namespace FuelCost
         /// <summary>
         /// Print-helper fonts and colours duplicate the screen settings, so change both together.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeUpgradeTab()
         {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 			FormPrintComponent.BorderStyle BorderStyle1 = new FormPrintComponent.BorderStyle();

@@ -3,7 +3,7 @@ namespace FuelCost
 {
     partial class frmMain
     {
-        private void InitializeComponentPart10()
+        private void InitializeUpgradeFuel()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             FormPrintComponent.BorderStyle controlBorderStyle14 = new FormPrintComponent.BorderStyle();

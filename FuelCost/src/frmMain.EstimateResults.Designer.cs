@@ -4,7 +4,7 @@ namespace FuelCost
 {
     partial class frmMain
     {
-        private void InitializeComponentPart3()
+        private void InitializeEstimateResults()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.formPrintHelperComponent1.SetBackgroundColour(this.fcLabel10, System.Drawing.Color.Transparent);

@@ -4,7 +4,7 @@ namespace FuelCost {
     using System.ComponentModel;
     
     public partial class frmMain : System.Windows.Forms.Form {
-      private void InitializeComponentPart8() {
+      private void InitializeEvaluateFigures() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             FormPrintComponent.BorderStyle borderStyle1 = new FormPrintComponent.BorderStyle();
             FormPrintComponent.BorderStyle borderStyle2 = new FormPrintComponent.BorderStyle();

@@ -17,7 +17,7 @@ namespace FuelCost
 		/// <summary>
 		/// Sets print settings for the header and About tab, then resumes every panel's layout.
 		/// </summary>
-		private void InitializeComponentPart17() {
+		private void InitializeHeaderAndAbout() {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 			FormPrintComponent.BorderStyle borderStyle63 = new FormPrintComponent.BorderStyle();
 			FormPrintComponent.BorderStyle borderStyle64 = new FormPrintComponent.BorderStyle();

@@ -2,7 +2,7 @@ namespace FuelCost
 {
     partial class frmMain
     {
-        private void InitializeComponentPart11()
+        private void InitializeUpgradeAlternatives()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             FormPrintComponent.BorderStyle borderStyle53 = new FormPrintComponent.BorderStyle();
