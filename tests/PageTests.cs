@@ -42,12 +42,12 @@ namespace Tests
             Label some = Add(new Label(), "SOME", new Rectangle(50, 170, 300, 30));
             printer.SetMultipagePrintMethod(odd, ControlPrintSetting.MultiPagePrintMethods.PrintOnOddPages);
             printer.SetMultipagePrintMethod(even, ControlPrintSetting.MultiPagePrintMethods.PrintOnEvenPages);
-            printer.SetMultipagePrintMethod(some, ControlPrintSetting.MultiPagePrintMethods.OnControlBySpecifyingWhatPages);
+            printer.SetMultipagePrintMethod(some, ControlPrintSetting.MultiPagePrintMethods.PrintOnlyOnSpecifiedLogicalPages);
             printer.LogicalPages = 3;
             Assert.Equal(new[] { true, true, true }, printer.GetPrintOnPages(some));
             printer.GetPrintOnPages(some)[0] = false;
             Label late = Add(new Label(), "LATE", new Rectangle(50, 210, 300, 30));
-            printer.SetMultipagePrintMethod(late, ControlPrintSetting.MultiPagePrintMethods.OnControlBySpecifyingWhatPages);
+            printer.SetMultipagePrintMethod(late, ControlPrintSetting.MultiPagePrintMethods.PrintOnlyOnSpecifiedLogicalPages);
 
             string pdf = PdfPrinter.Print(printer.Print);
 
@@ -70,7 +70,7 @@ namespace Tests
             textBox.Multiline = true;
             textBox.Text = Lines(30);
             printer.SetPrintFont(textBox, new Font("DejaVu Sans", 12F));
-            printer.SetDataOverflowAction(textBox, ControlPrintSetting.DataOverflowActions.Overflow_onto_new_page);
+            printer.SetDataOverflowAction(textBox, ControlPrintSetting.DataOverflowActions.SpillOverNextPage);
             TextBox odd = Add(new TextBox(), "oddtext", new Rectangle(400, 50, 300, 200));
             printer.SetDataOverflowAction(odd, ControlPrintSetting.DataOverflowActions.SpillOverNextPage);
             printer.SetMultipagePrintMethod(odd, ControlPrintSetting.MultiPagePrintMethods.PrintOnOddPages);
@@ -87,7 +87,7 @@ namespace Tests
             Assert.Matches("line1(?!\\d)", PdfPrinter.Text(pdf, count / 3 + 1));
             Assert.Contains("oddtext", PdfPrinter.Text(pdf, 2 * count / 3 + 1));
 
-            printer.SetDataOverflowAction(textBox, ControlPrintSetting.DataOverflowActions.CutOff);
+            printer.SetDataOverflowAction(textBox, ControlPrintSetting.DataOverflowActions.Truncate);
             printer.LogicalPages = 1;
             pdf = PdfPrinter.Print(printer.Print);
             Assert.Equal(1, PdfPrinter.PageCount(pdf));
@@ -135,7 +135,7 @@ namespace Tests
 
             setting.Stretch = false;
             setting.BoundingRectangle = new Rectangle(0, 0, 200, 40);
-            setting.DataOverflowAction = ControlPrintSetting.DataOverflowActions.MovePage;
+            setting.DataOverflowAction = ControlPrintSetting.DataOverflowActions.SpillOverNextPage;
             List<int> blueRows = new List<int>();
             List<bool> more = new List<bool>();
             for (int i = 0; i < 3; i++)

@@ -76,7 +76,7 @@ namespace Tests
             setting.ForeColour = Color.Blue;
             setting.BorderStyle = new FormPrintComponent.BorderStyle(Color.Red, 1);
             setting.PrintFont = new Font("DejaVu Sans", 20F);
-            setting.HorizontalAlignment = PrintSetting.HorizontalAlignments.Centre;
+            setting.HorizontalAlignment = PrintSetting.HorizontalAlignments.Center;
             setting.VerticalAlignment = PrintSetting.VerticalAlignments.Bottom;
 
             Bitmap page = Draw(setting, 400, 200);
@@ -92,8 +92,8 @@ namespace Tests
             Assert.InRange(text.Height, 15, 40);
 
             setting.PrintFont = new Font("DejaVu Sans", 10F);
-            setting.HorizontalAlignment = PrintSetting.HorizontalAlignments.left;
-            setting.VerticalAlignment = PrintSetting.VerticalAlignments.top;
+            setting.HorizontalAlignment = PrintSetting.HorizontalAlignments.Left;
+            setting.VerticalAlignment = PrintSetting.VerticalAlignments.Top;
             Rectangle small = Extent(Draw(setting, 400, 200), Color.Blue);
             Assert.InRange(small.Left, 20, 30);
             Assert.InRange(small.Top, 20, 35);

@@ -15,19 +15,11 @@ namespace FormPrintComponent
         {
             PrintOnEveryPage, PrintOnOddPages, PrintOnEvenPages, PrintOnlyOnSpecifiedLogicalPages,
             OnFirstPage, DrawItOnFirstPageOnly, PrintOnOriginalPageOnly, SinglePage, Single,
-            None, PageByPage, ScaleToFitMultiPage, Split,
-            Normal = PrintOnEveryPage, allPages = PrintOnEveryPage, Print_on_all_pages = PrintOnEveryPage,
-            Default = PrintOnEveryPage, RedrawEachPage = PrintOnEveryPage,
-            PrintControllerForEveryPage = PrintOnEveryPage, PrintPageInstanceOnPage = PrintOnEveryPage,
-            OnControlBySpecifyingWhatPages = PrintOnlyOnSpecifiedLogicalPages
+            None, PageByPage, ScaleToFitMultiPage, Split
         }
         public enum DataOverflowActions
         {
-            None, Truncate, SpillOverNextPage, AutoReduceFontToFit, AutoShrinkAndClip, Expand, Wrap,
-            DoNothing = None, NoActionTaken = None, Standard = None, KeepData = None,
-            CutOff = Truncate, Clip = Truncate,
-            Overflow_onto_new_page = SpillOverNextPage, OverflowData = SpillOverNextPage,
-            PrintMultiPage = SpillOverNextPage, MovePage = SpillOverNextPage
+            None, Truncate, SpillOverNextPage, AutoReduceFontToFit, AutoShrinkAndClip, Expand, Wrap
         }
 
         private Control _Control;

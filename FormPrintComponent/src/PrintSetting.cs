@@ -10,14 +10,10 @@ namespace FormPrintComponent
     {
         public enum ControlPrintMethods
         {
-            PrintAsText, PrintAsOwnerDrawn, Recursive, DoNotPrint, None,
-            printAsText = PrintAsText, TextMethod = PrintAsText, PrintPropertyValueAsText = PrintAsText,
-            PropertyOnly = PrintAsText, Property = PrintAsText, PrintModifiedText = PrintAsText,
-            Default = PrintAsText, Normal = PrintAsText, Print = PrintAsText, Auto = PrintAsText,
-            AsBestSeen = Recursive, Transparent_Copy = Recursive, BasedOnForeignSettings = PrintAsOwnerDrawn
+            PrintAsText, PrintAsOwnerDrawn, Recursive, DoNotPrint, None
         }
-        public enum HorizontalAlignments { Left, Center, Centre = Center, left = Left }
-        public enum VerticalAlignments { Top, Middle, Bottom, Center = Middle, Centre = Middle, top = Top }
+        public enum HorizontalAlignments { Left, Center }
+        public enum VerticalAlignments { Top, Middle, Bottom }
 
         private Rectangle _BoundingRectangle;
         private Font _PrintFont;

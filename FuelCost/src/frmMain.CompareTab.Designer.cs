@@ -44,11 +44,11 @@ namespace FuelCost
 			FormPrintComponent.BorderStyle border19 = new FormPrintComponent.BorderStyle();
 			this.tabPage4.ImageIndex = 1;
 			this.tabPage4.Location = new System.Drawing.Point(4, 32);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.tabPage4, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.tabPage4, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.tabPage4.Name = "tabPage4";
 			this.formPrintHelperComponent1.SetPrint(this.tabPage4, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.tabPage4, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.tabPage4, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.tabPage4, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.tabPage4, ((System.Collections.Generic.List<bool>)(resources.GetObject("tabPage4.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.tabPage4, "Text");
 			this.tabPage4.Size = new System.Drawing.Size(902, 483);
@@ -57,7 +57,7 @@ namespace FuelCost
 			this.tabPage4.Text = "Compare Energy Sources";
 			this.formPrintHelperComponent1.SetTrimming(this.tabPage4, System.Drawing.StringTrimming.None);
 			this.tabPage4.UseVisualStyleBackColor = true;
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.tabPage4, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.tabPage4, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			// 
 			// flowLayoutPanel4
 			// 
@@ -82,20 +82,20 @@ namespace FuelCost
 			this.flowLayoutPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.flowLayoutPanel4.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
 			this.formPrintHelperComponent1.SetForegroundColour(this.flowLayoutPanel4, System.Drawing.SystemColors.ControlText);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.flowLayoutPanel4, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.flowLayoutPanel4, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.flowLayoutPanel4.Location = new System.Drawing.Point(0, 0);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.flowLayoutPanel4, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.flowLayoutPanel4, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.flowLayoutPanel4.Name = "flowLayoutPanel4";
 			this.formPrintHelperComponent1.SetPrint(this.flowLayoutPanel4, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.flowLayoutPanel4, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.flowLayoutPanel4, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.flowLayoutPanel4, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.flowLayoutPanel4, ((System.Collections.Generic.List<bool>)(resources.GetObject("flowLayoutPanel4.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.flowLayoutPanel4, "Text");
 			this.flowLayoutPanel4.Size = new System.Drawing.Size(902, 483);
 			this.formPrintHelperComponent1.SetStretch(this.flowLayoutPanel4, false);
 			this.flowLayoutPanel4.TabIndex = 37;
 			this.formPrintHelperComponent1.SetTrimming(this.flowLayoutPanel4, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.flowLayoutPanel4, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.flowLayoutPanel4, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			this.flowLayoutPanel4.WrapContents = false;
 			// 
 			// colorPanel5
@@ -118,16 +118,16 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetDataOverflowAction(this.colorPanel5, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Wrap);
 			this.colorPanel5.FontColor = System.Drawing.Color.Empty;
 			this.formPrintHelperComponent1.SetForegroundColour(this.colorPanel5, System.Drawing.SystemColors.ControlText);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.colorPanel5, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.colorPanel5, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.colorPanel5.Location = new System.Drawing.Point(3, 3);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.colorPanel5, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.colorPanel5, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.colorPanel5.Name = "colorPanel5";
 			this.colorPanel5.Number = ((long)(0));
 			this.colorPanel5.PanelDescription = null;
 			this.colorPanel5.PanelLabel = null;
 			this.formPrintHelperComponent1.SetPrint(this.colorPanel5, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.colorPanel5, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel5, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel5, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.colorPanel5, ((System.Collections.Generic.List<bool>)(resources.GetObject("colorPanel5.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.colorPanel5, "Text");
 			this.colorPanel5.Radius = 15;
@@ -136,7 +136,7 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetStretch(this.colorPanel5, false);
 			this.colorPanel5.TabIndex = 34;
 			this.formPrintHelperComponent1.SetTrimming(this.colorPanel5, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel5, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel5, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			// 
 			// label14
 			// 
@@ -156,13 +156,13 @@ namespace FuelCost
 			this.label14.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label14.ForeColor = System.Drawing.Color.DarkSlateGray;
 			this.formPrintHelperComponent1.SetForegroundColour(this.label14, System.Drawing.Color.DarkSlateGray);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.label14, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.label14, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.label14.Location = new System.Drawing.Point(8, 4);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label14, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label14, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.label14.Name = "label14";
 			this.formPrintHelperComponent1.SetPrint(this.label14, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.label14, new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.label14, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.label14, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.label14, ((System.Collections.Generic.List<bool>)(resources.GetObject("label14.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.label14, "Text");
 			this.label14.Size = new System.Drawing.Size(710, 52);
@@ -172,7 +172,7 @@ namespace FuelCost
 				"ompare your current fuel source with other alternatives to evaluate possible eco" +
 				"nomic advantages.";
 			this.formPrintHelperComponent1.SetTrimming(this.label14, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.label14, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.label14, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			// 
 			// colorPanel6
 			// 
@@ -198,16 +198,16 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetDataOverflowAction(this.colorPanel6, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Wrap);
 			this.colorPanel6.FontColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
 			this.formPrintHelperComponent1.SetForegroundColour(this.colorPanel6, System.Drawing.SystemColors.ControlText);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.colorPanel6, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.colorPanel6, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.colorPanel6.Location = new System.Drawing.Point(3, 71);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.colorPanel6, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.colorPanel6, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.colorPanel6.Name = "colorPanel6";
 			this.colorPanel6.Number = ((long)(1));
 			this.colorPanel6.PanelDescription = "Calculate your Total Dynamic Head by entering your well head PSI and Total Lift";
 			this.colorPanel6.PanelLabel = "Select your Fuel Type";
 			this.formPrintHelperComponent1.SetPrint(this.colorPanel6, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.colorPanel6, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel6, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel6, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.colorPanel6, ((System.Collections.Generic.List<bool>)(resources.GetObject("colorPanel6.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.colorPanel6, "Text");
 			this.colorPanel6.Radius = 15;
@@ -216,7 +216,7 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetStretch(this.colorPanel6, false);
 			this.colorPanel6.TabIndex = 35;
 			this.formPrintHelperComponent1.SetTrimming(this.colorPanel6, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel6, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel6, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			// 
 			// label5
 			// 
@@ -236,13 +236,13 @@ namespace FuelCost
 			this.label5.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label5.ForeColor = System.Drawing.Color.RoyalBlue;
 			this.formPrintHelperComponent1.SetForegroundColour(this.label5, System.Drawing.Color.RoyalBlue);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.label5, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.label5, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.label5.Location = new System.Drawing.Point(176, 45);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label5, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label5, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.label5.Name = "label5";
 			this.formPrintHelperComponent1.SetPrint(this.label5, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.label5, new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.label5, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.label5, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.label5, ((System.Collections.Generic.List<bool>)(resources.GetObject("label5.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.label5, "Text");
 			this.label5.Size = new System.Drawing.Size(103, 14);
@@ -250,7 +250,7 @@ namespace FuelCost
 			this.label5.TabIndex = 19;
 			this.label5.Text = "Enter a fuel price:";
 			this.formPrintHelperComponent1.SetTrimming(this.label5, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.label5, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.label5, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			// 
 			// label6
 			// 
@@ -270,13 +270,13 @@ namespace FuelCost
 			this.label6.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label6.ForeColor = System.Drawing.Color.RoyalBlue;
 			this.formPrintHelperComponent1.SetForegroundColour(this.label6, System.Drawing.Color.RoyalBlue);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.label6, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.label6, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.label6.Location = new System.Drawing.Point(38, 45);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label6, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label6, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.label6.Name = "label6";
 			this.formPrintHelperComponent1.SetPrint(this.label6, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.label6, new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.label6, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.label6, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.label6, ((System.Collections.Generic.List<bool>)(resources.GetObject("label6.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.label6, "Text");
 			this.label6.Size = new System.Drawing.Size(78, 14);
@@ -284,7 +284,7 @@ namespace FuelCost
 			this.label6.TabIndex = 18;
 			this.label6.Text = "Select a fuel:";
 			this.formPrintHelperComponent1.SetTrimming(this.label6, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.label6, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.label6, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			// 
 			// fuelList2
 			// 
@@ -305,14 +305,14 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetForegroundColour(this.fuelList2, System.Drawing.SystemColors.WindowText);
 			this.fuelList2.FormattingEnabled = true;
 			this.fuelList2.fuels = null;
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.fuelList2, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.fuelList2, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.fuelList2.ItemHeight = 14;
 			this.fuelList2.Location = new System.Drawing.Point(41, 59);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.fuelList2, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.fuelList2, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.fuelList2.Name = "fuelList2";
 			this.formPrintHelperComponent1.SetPrint(this.fuelList2, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.fuelList2, new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.fuelList2, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.fuelList2, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.fuelList2, ((System.Collections.Generic.List<bool>)(resources.GetObject("fuelList2.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.fuelList2, "Text");
 			this.fuelList2.Size = new System.Drawing.Size(120, 88);
@@ -320,7 +320,7 @@ namespace FuelCost
 			this.fuelList2.TabIndex = 14;
 			this.formPrintHelperComponent1.SetTrimming(this.fuelList2, System.Drawing.StringTrimming.None);
 			this.fuelList2.UnitsLabel = "lblCompareCostUnits";
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.fuelList2, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.fuelList2, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			this.fuelList2.SelectedIndexChanged += new System.EventHandler(this.fuelList2_SelectedIndexChanged);
 			// 
 			// txtCompareCost
@@ -338,20 +338,20 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetBoundingRectangle(this.txtCompareCost, new System.Drawing.Rectangle(179, 59, 42, 26));
 			this.formPrintHelperComponent1.SetDataOverflowAction(this.txtCompareCost, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Wrap);
 			this.formPrintHelperComponent1.SetForegroundColour(this.txtCompareCost, System.Drawing.SystemColors.WindowText);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.txtCompareCost, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.txtCompareCost, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.txtCompareCost.Location = new System.Drawing.Point(179, 59);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.txtCompareCost, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.txtCompareCost, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.txtCompareCost.Name = "txtCompareCost";
 			this.formPrintHelperComponent1.SetPrint(this.txtCompareCost, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.txtCompareCost, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.txtCompareCost, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.txtCompareCost, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.txtCompareCost, ((System.Collections.Generic.List<bool>)(resources.GetObject("txtCompareCost.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.txtCompareCost, "Text");
 			this.txtCompareCost.Size = new System.Drawing.Size(42, 26);
 			this.formPrintHelperComponent1.SetStretch(this.txtCompareCost, false);
 			this.txtCompareCost.TabIndex = 15;
 			this.formPrintHelperComponent1.SetTrimming(this.txtCompareCost, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.txtCompareCost, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.txtCompareCost, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			// 
 			// lblCompareCostUnits
 			// 
@@ -373,13 +373,13 @@ namespace FuelCost
 			this.lblCompareCostUnits.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblCompareCostUnits.ForeColor = System.Drawing.Color.Black;
 			this.formPrintHelperComponent1.SetForegroundColour(this.lblCompareCostUnits, System.Drawing.Color.Black);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.lblCompareCostUnits, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.lblCompareCostUnits, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.lblCompareCostUnits.Location = new System.Drawing.Point(227, 62);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.lblCompareCostUnits, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.lblCompareCostUnits, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.lblCompareCostUnits.Name = "lblCompareCostUnits";
 			this.formPrintHelperComponent1.SetPrint(this.lblCompareCostUnits, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.lblCompareCostUnits, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.lblCompareCostUnits, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.lblCompareCostUnits, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.lblCompareCostUnits, ((System.Collections.Generic.List<bool>)(resources.GetObject("lblCompareCostUnits.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.lblCompareCostUnits, "Text");
 			this.lblCompareCostUnits.Size = new System.Drawing.Size(18, 18);
@@ -387,7 +387,7 @@ namespace FuelCost
 			this.lblCompareCostUnits.TabIndex = 17;
 			this.lblCompareCostUnits.Text = "--";
 			this.formPrintHelperComponent1.SetTrimming(this.lblCompareCostUnits, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.lblCompareCostUnits, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.lblCompareCostUnits, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			// 
 			// colorPanel21
 			// 
@@ -408,16 +408,16 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetDataOverflowAction(this.colorPanel21, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Wrap);
 			this.colorPanel21.FontColor = System.Drawing.Color.Empty;
 			this.formPrintHelperComponent1.SetForegroundColour(this.colorPanel21, System.Drawing.SystemColors.ControlText);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.colorPanel21, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.colorPanel21, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.colorPanel21.Location = new System.Drawing.Point(3, 231);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.colorPanel21, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.colorPanel21, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.colorPanel21.Name = "colorPanel21";
 			this.colorPanel21.Number = ((long)(0));
 			this.colorPanel21.PanelDescription = null;
 			this.colorPanel21.PanelLabel = null;
 			this.formPrintHelperComponent1.SetPrint(this.colorPanel21, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.colorPanel21, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel21, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel21, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.colorPanel21, ((System.Collections.Generic.List<bool>)(resources.GetObject("colorPanel21.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.colorPanel21, "Text");
 			this.colorPanel21.Radius = 0;
@@ -426,7 +426,7 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetStretch(this.colorPanel21, false);
 			this.colorPanel21.TabIndex = 35;
 			this.formPrintHelperComponent1.SetTrimming(this.colorPanel21, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel21, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel21, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			// 
 			// button2
 			// 
@@ -445,13 +445,13 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetDataOverflowAction(this.button2, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Wrap);
 			this.button2.ForeColor = System.Drawing.Color.Black;
 			this.formPrintHelperComponent1.SetForegroundColour(this.button2, System.Drawing.Color.Black);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.button2, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.button2, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.button2.Location = new System.Drawing.Point(7, 3);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.button2, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.button2, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.button2.Name = "button2";
 			this.formPrintHelperComponent1.SetPrint(this.button2, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.button2, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.button2, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.button2, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.button2, ((System.Collections.Generic.List<bool>)(resources.GetObject("button2.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.button2, "Text");
 			this.button2.Size = new System.Drawing.Size(255, 29);
@@ -460,7 +460,7 @@ namespace FuelCost
 			this.button2.Text = "Calculate Energy Source Comparisons";
 			this.formPrintHelperComponent1.SetTrimming(this.button2, System.Drawing.StringTrimming.None);
 			this.button2.UseVisualStyleBackColor = false;
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.button2, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.button2, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			this.button2.Click += new System.EventHandler(this.button2_Click_2);
 			// 
 			// comparePanel
@@ -486,16 +486,16 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetDataOverflowAction(this.comparePanel, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Wrap);
 			this.comparePanel.FontColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
 			this.formPrintHelperComponent1.SetForegroundColour(this.comparePanel, System.Drawing.SystemColors.ControlText);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.comparePanel, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.comparePanel, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.comparePanel.Location = new System.Drawing.Point(3, 272);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.comparePanel, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.comparePanel, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.comparePanel.Name = "comparePanel";
 			this.comparePanel.Number = ((long)(0));
 			this.comparePanel.PanelDescription = "";
 			this.comparePanel.PanelLabel = "";
 			this.formPrintHelperComponent1.SetPrint(this.comparePanel, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.comparePanel, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.comparePanel, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.comparePanel, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.comparePanel, ((System.Collections.Generic.List<bool>)(resources.GetObject("comparePanel.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.comparePanel, "Text");
 			this.comparePanel.Radius = 15;
@@ -504,7 +504,7 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetStretch(this.comparePanel, false);
 			this.comparePanel.TabIndex = 36;
 			this.formPrintHelperComponent1.SetTrimming(this.comparePanel, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.comparePanel, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.comparePanel, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			this.comparePanel.Visible = false;
 			// 
 			// button6
@@ -523,13 +523,13 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetDataOverflowAction(this.button6, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Wrap);
 			this.button6.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.formPrintHelperComponent1.SetForegroundColour(this.button6, System.Drawing.SystemColors.ControlText);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.button6, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.button6, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.button6.Location = new System.Drawing.Point(476, 41);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.button6, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.button6, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.button6.Name = "button6";
 			this.formPrintHelperComponent1.SetPrint(this.button6, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.button6, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.button6, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.button6, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.button6, ((System.Collections.Generic.List<bool>)(resources.GetObject("button6.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.button6, "Text");
 			this.button6.Size = new System.Drawing.Size(102, 23);
@@ -538,7 +538,7 @@ namespace FuelCost
 			this.button6.Text = "Print Results";
 			this.formPrintHelperComponent1.SetTrimming(this.button6, System.Drawing.StringTrimming.None);
 			this.button6.UseVisualStyleBackColor = true;
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.button6, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.button6, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			this.button6.Click += new System.EventHandler(this.button6_Click);
 			// 
 			// label13
@@ -558,13 +558,13 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetDataOverflowAction(this.label13, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Wrap);
 			this.label13.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.formPrintHelperComponent1.SetForegroundColour(this.label13, System.Drawing.SystemColors.ControlText);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.label13, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.label13, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.label13.Location = new System.Drawing.Point(18, 41);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label13, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label13, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.label13.Name = "label13";
 			this.formPrintHelperComponent1.SetPrint(this.label13, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.label13, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.label13, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.label13, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.label13, ((System.Collections.Generic.List<bool>)(resources.GetObject("label13.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.label13, "Text");
 			this.label13.Size = new System.Drawing.Size(443, 49);
@@ -573,7 +573,7 @@ namespace FuelCost
 			this.label13.Text = "The table and chart displays equivalent fuel cost for alternative energy sources " +
 				"on an energy basis";
 			this.formPrintHelperComponent1.SetTrimming(this.label13, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.label13, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.label13, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			// 
 			// colorPanel3
 			// 
@@ -595,16 +595,16 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetDataOverflowAction(this.colorPanel3, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Wrap);
 			this.colorPanel3.FontColor = System.Drawing.Color.Empty;
 			this.formPrintHelperComponent1.SetForegroundColour(this.colorPanel3, System.Drawing.SystemColors.ControlText);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.colorPanel3, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.colorPanel3, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.colorPanel3.Location = new System.Drawing.Point(3, 3);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.colorPanel3, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.colorPanel3, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.colorPanel3.Name = "colorPanel3";
 			this.colorPanel3.Number = ((long)(0));
 			this.colorPanel3.PanelDescription = null;
 			this.colorPanel3.PanelLabel = null;
 			this.formPrintHelperComponent1.SetPrint(this.colorPanel3, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.colorPanel3, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel3, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel3, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.colorPanel3, ((System.Collections.Generic.List<bool>)(resources.GetObject("colorPanel3.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.colorPanel3, "Text");
 			this.colorPanel3.Radius = 0;
@@ -613,7 +613,7 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetStretch(this.colorPanel3, false);
 			this.colorPanel3.TabIndex = 26;
 			this.formPrintHelperComponent1.SetTrimming(this.colorPanel3, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel3, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel3, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			// 
 			// pictureBox5
 			// 
@@ -630,14 +630,14 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetBoundingRectangle(this.pictureBox5, new System.Drawing.Rectangle(6, 8, 78, 15));
 			this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox5, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Wrap);
 			this.formPrintHelperComponent1.SetForegroundColour(this.pictureBox5, System.Drawing.SystemColors.ControlText);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.pictureBox5, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.pictureBox5, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.pictureBox5.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox5.Image")));
 			this.pictureBox5.Location = new System.Drawing.Point(6, 8);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox5, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox5, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.pictureBox5.Name = "pictureBox5";
 			this.formPrintHelperComponent1.SetPrint(this.pictureBox5, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.pictureBox5, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox5, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox5, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.pictureBox5, ((System.Collections.Generic.List<bool>)(resources.GetObject("pictureBox5.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.pictureBox5, "Text");
 			this.pictureBox5.Size = new System.Drawing.Size(78, 15);
@@ -646,7 +646,7 @@ namespace FuelCost
 			this.pictureBox5.TabIndex = 15;
 			this.pictureBox5.TabStop = false;
 			this.formPrintHelperComponent1.SetTrimming(this.pictureBox5, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox5, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox5, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			// 
 			// dgCompare
 			// 
@@ -669,13 +669,13 @@ namespace FuelCost
 			this.dgCompare.ColumnHeadersVisible = false;
 			this.formPrintHelperComponent1.SetDataOverflowAction(this.dgCompare, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Wrap);
 			this.formPrintHelperComponent1.SetForegroundColour(this.dgCompare, System.Drawing.SystemColors.ControlText);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.dgCompare, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.dgCompare, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.dgCompare.Location = new System.Drawing.Point(21, 93);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.dgCompare, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.dgCompare, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.dgCompare.Name = "dgCompare";
 			this.formPrintHelperComponent1.SetPrint(this.dgCompare, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.dgCompare, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.dgCompare, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.dgCompare, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.dgCompare, ((System.Collections.Generic.List<bool>)(resources.GetObject("dgCompare.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.dgCompare, "Text");
 			this.dgCompare.RowHeadersVisible = false;
@@ -683,7 +683,7 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetStretch(this.dgCompare, false);
 			this.dgCompare.TabIndex = 21;
 			this.formPrintHelperComponent1.SetTrimming(this.dgCompare, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.dgCompare, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.dgCompare, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			// 
 			// plotCompare
 			// 
@@ -704,15 +704,15 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetDataOverflowAction(this.plotCompare, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Wrap);
 			this.plotCompare.DateTimeToolTip = false;
 			this.formPrintHelperComponent1.SetForegroundColour(this.plotCompare, System.Drawing.SystemColors.ControlText);
-			this.formPrintHelperComponent1.SetHorizontalAlignment(this.plotCompare, FormPrintComponent.PrintSetting.HorizontalAlignments.left);
+			this.formPrintHelperComponent1.SetHorizontalAlignment(this.plotCompare, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.plotCompare.Legend = null;
 			this.plotCompare.LegendZOrder = -1;
 			this.plotCompare.Location = new System.Drawing.Point(307, 87);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.plotCompare, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.allPages);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.plotCompare, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.plotCompare.Name = "plotCompare";
 			this.formPrintHelperComponent1.SetPrint(this.plotCompare, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.plotCompare, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.plotCompare, FormPrintComponent.PrintSetting.ControlPrintMethods.printAsText);
+			this.formPrintHelperComponent1.SetPrintMethod(this.plotCompare, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.plotCompare, ((System.Collections.Generic.List<bool>)(resources.GetObject("plotCompare.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.plotCompare, "Text");
 			this.plotCompare.RightMenu = null;
@@ -725,7 +725,7 @@ namespace FuelCost
 			this.plotCompare.Title = "";
 			this.plotCompare.TitleFont = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
 			this.formPrintHelperComponent1.SetTrimming(this.plotCompare, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.plotCompare, FormPrintComponent.PrintSetting.VerticalAlignments.top);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.plotCompare, FormPrintComponent.PrintSetting.VerticalAlignments.Top);
 			this.plotCompare.XAxis1 = null;
 			this.plotCompare.XAxis2 = null;
 			this.plotCompare.YAxis1 = null;

@@ -472,7 +472,7 @@ namespace FuelCost
             this.lblDate.Name = "lblDate";
             this.formPrintHelperComponent1.SetPrint(this.lblDate, false);
             this.formPrintHelperComponent1.SetPrintFont(this.lblDate, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.lblDate, FormPrintComponent.PrintSetting.ControlPrintMethods.TextMethod);
+            this.formPrintHelperComponent1.SetPrintMethod(this.lblDate, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.lblDate, ((System.Collections.Generic.List<bool>)(resources.GetObject("lblDate.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.lblDate, "Text");
             this.lblDate.Size = new System.Drawing.Size(198, 20);
@@ -480,7 +480,7 @@ namespace FuelCost
             this.lblDate.TabIndex = 29;
             this.lblDate.Text = "May 2, 2011";
             this.formPrintHelperComponent1.SetTrimming(this.lblDate, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblDate, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblDate, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.lblDate.Click += new System.EventHandler(this.lblDate_Click);
             // 
             // label17
@@ -506,7 +506,7 @@ namespace FuelCost
             this.label17.Name = "label17";
             this.formPrintHelperComponent1.SetPrint(this.label17, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label17, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label17, FormPrintComponent.PrintSetting.ControlPrintMethods.TextMethod);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label17, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label17, ((System.Collections.Generic.List<bool>)(resources.GetObject("label17.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label17, "Text");
             this.label17.Size = new System.Drawing.Size(63, 20);
@@ -514,7 +514,7 @@ namespace FuelCost
             this.label17.TabIndex = 28;
             this.label17.Text = "v 2.2";
             this.formPrintHelperComponent1.SetTrimming(this.label17, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.label17, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.label17, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // tabControl1
             // 
@@ -547,7 +547,7 @@ namespace FuelCost
             this.tabControl1.Name = "tabControl1";
             this.formPrintHelperComponent1.SetPrint(this.tabControl1, false);
             this.formPrintHelperComponent1.SetPrintFont(this.tabControl1, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.tabControl1, FormPrintComponent.PrintSetting.ControlPrintMethods.TextMethod);
+            this.formPrintHelperComponent1.SetPrintMethod(this.tabControl1, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.tabControl1, ((System.Collections.Generic.List<bool>)(resources.GetObject("tabControl1.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.tabControl1, "Text");
             this.tabControl1.SelectedIndex = 0;
@@ -555,7 +555,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.tabControl1, false);
             this.tabControl1.TabIndex = 1;
             this.formPrintHelperComponent1.SetTrimming(this.tabControl1, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.tabControl1, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.tabControl1, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // tabPage1
             // 
@@ -585,7 +585,7 @@ namespace FuelCost
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
             this.formPrintHelperComponent1.SetPrint(this.tabPage1, false);
             this.formPrintHelperComponent1.SetPrintFont(this.tabPage1, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.tabPage1, FormPrintComponent.PrintSetting.ControlPrintMethods.TextMethod);
+            this.formPrintHelperComponent1.SetPrintMethod(this.tabPage1, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.tabPage1, ((System.Collections.Generic.List<bool>)(resources.GetObject("tabPage1.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.tabPage1, "Text");
             this.tabPage1.Size = new System.Drawing.Size(902, 483);
@@ -594,7 +594,7 @@ namespace FuelCost
             this.tabPage1.Text = "Estimate Pumping Cost";
             this.formPrintHelperComponent1.SetTrimming(this.tabPage1, System.Drawing.StringTrimming.None);
             this.tabPage1.UseVisualStyleBackColor = true;
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.tabPage1, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.tabPage1, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // flowLayoutPanel2
             // 
@@ -627,14 +627,14 @@ namespace FuelCost
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";
             this.formPrintHelperComponent1.SetPrint(this.flowLayoutPanel2, false);
             this.formPrintHelperComponent1.SetPrintFont(this.flowLayoutPanel2, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.flowLayoutPanel2, FormPrintComponent.PrintSetting.ControlPrintMethods.TextMethod);
+            this.formPrintHelperComponent1.SetPrintMethod(this.flowLayoutPanel2, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.flowLayoutPanel2, ((System.Collections.Generic.List<bool>)(resources.GetObject("flowLayoutPanel2.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.flowLayoutPanel2, "Text");
             this.flowLayoutPanel2.Size = new System.Drawing.Size(896, 477);
             this.formPrintHelperComponent1.SetStretch(this.flowLayoutPanel2, false);
             this.flowLayoutPanel2.TabIndex = 37;
             this.formPrintHelperComponent1.SetTrimming(this.flowLayoutPanel2, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.flowLayoutPanel2, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.flowLayoutPanel2, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.flowLayoutPanel2.WrapContents = false;
             // 
             // colorPanel4
@@ -666,7 +666,7 @@ namespace FuelCost
             this.colorPanel4.PanelLabel = null;
             this.formPrintHelperComponent1.SetPrint(this.colorPanel4, false);
             this.formPrintHelperComponent1.SetPrintFont(this.colorPanel4, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel4, FormPrintComponent.PrintSetting.ControlPrintMethods.TextMethod);
+            this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel4, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.colorPanel4, ((System.Collections.Generic.List<bool>)(resources.GetObject("colorPanel4.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.colorPanel4, "Text");
             this.colorPanel4.Radius = 15;
@@ -675,7 +675,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.colorPanel4, false);
             this.colorPanel4.TabIndex = 36;
             this.formPrintHelperComponent1.SetTrimming(this.colorPanel4, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel4, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel4, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // label1
             // 
@@ -701,7 +701,7 @@ namespace FuelCost
             this.label1.Name = "label1";
             this.formPrintHelperComponent1.SetPrint(this.label1, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label1, new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label1, FormPrintComponent.PrintSetting.ControlPrintMethods.TextMethod);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label1, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label1, ((System.Collections.Generic.List<bool>)(resources.GetObject("label1.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label1, "Text");
             this.label1.Size = new System.Drawing.Size(585, 21);
@@ -709,7 +709,7 @@ namespace FuelCost
             this.label1.TabIndex = 24;
             this.label1.Text = "Calculate pumping cost using your current well and fuel information.";
             this.formPrintHelperComponent1.SetTrimming(this.label1, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.label1, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.label1, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // colorPanel1
             // 
@@ -748,7 +748,7 @@ namespace FuelCost
             this.colorPanel1.PanelLabel = "Estimate Total Dynamic Head";
             this.formPrintHelperComponent1.SetPrint(this.colorPanel1, false);
             this.formPrintHelperComponent1.SetPrintFont(this.colorPanel1, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel1, FormPrintComponent.PrintSetting.ControlPrintMethods.TextMethod);
+            this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel1, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.colorPanel1, ((System.Collections.Generic.List<bool>)(resources.GetObject("colorPanel1.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.colorPanel1, "Text");
             this.colorPanel1.Radius = 15;
@@ -757,7 +757,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.colorPanel1, false);
             this.colorPanel1.TabIndex = 29;
             this.formPrintHelperComponent1.SetTrimming(this.colorPanel1, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel1, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel1, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.colorPanel1.Paint += new System.Windows.Forms.PaintEventHandler(this.colorPanel1_Paint);
             // 
             // fcLabel2
@@ -786,7 +786,7 @@ namespace FuelCost
             this.fcLabel2.Name = "fcLabel2";
             this.formPrintHelperComponent1.SetPrint(this.fcLabel2, false);
             this.formPrintHelperComponent1.SetPrintFont(this.fcLabel2, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.fcLabel2, FormPrintComponent.PrintSetting.ControlPrintMethods.TextMethod);
+            this.formPrintHelperComponent1.SetPrintMethod(this.fcLabel2, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.fcLabel2, ((System.Collections.Generic.List<bool>)(resources.GetObject("fcLabel2.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.fcLabel2, "Text");
             this.fcLabel2.Size = new System.Drawing.Size(159, 18);
@@ -794,7 +794,7 @@ namespace FuelCost
             this.fcLabel2.TabIndex = 17;
             this.fcLabel2.Text = "Well head pressure (PSI)";
             this.formPrintHelperComponent1.SetTrimming(this.fcLabel2, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.fcLabel2, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.fcLabel2, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // txtPSI
             // 
@@ -817,14 +817,14 @@ namespace FuelCost
             this.txtPSI.Name = "txtPSI";
             this.formPrintHelperComponent1.SetPrint(this.txtPSI, false);
             this.formPrintHelperComponent1.SetPrintFont(this.txtPSI, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.txtPSI, FormPrintComponent.PrintSetting.ControlPrintMethods.TextMethod);
+            this.formPrintHelperComponent1.SetPrintMethod(this.txtPSI, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.txtPSI, ((System.Collections.Generic.List<bool>)(resources.GetObject("txtPSI.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.txtPSI, "Text");
             this.txtPSI.Size = new System.Drawing.Size(42, 22);
             this.formPrintHelperComponent1.SetStretch(this.txtPSI, false);
             this.txtPSI.TabIndex = 3;
             this.formPrintHelperComponent1.SetTrimming(this.txtPSI, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtPSI, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtPSI, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.txtPSI.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPSI_KeyPress);
             // 
             // txtTDH
@@ -848,14 +848,14 @@ namespace FuelCost
             this.txtTDH.Name = "txtTDH";
             this.formPrintHelperComponent1.SetPrint(this.txtTDH, false);
             this.formPrintHelperComponent1.SetPrintFont(this.txtTDH, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.txtTDH, FormPrintComponent.PrintSetting.ControlPrintMethods.TextMethod);
+            this.formPrintHelperComponent1.SetPrintMethod(this.txtTDH, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.txtTDH, ((System.Collections.Generic.List<bool>)(resources.GetObject("txtTDH.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.txtTDH, "Text");
             this.txtTDH.Size = new System.Drawing.Size(50, 22);
             this.formPrintHelperComponent1.SetStretch(this.txtTDH, false);
             this.txtTDH.TabIndex = 7;
             this.formPrintHelperComponent1.SetTrimming(this.txtTDH, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtTDH, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtTDH, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.txtTDH.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTDH_KeyPress);
             // 
             // txtLift
@@ -879,14 +879,14 @@ namespace FuelCost
             this.txtLift.Name = "txtLift";
             this.formPrintHelperComponent1.SetPrint(this.txtLift, false);
             this.formPrintHelperComponent1.SetPrintFont(this.txtLift, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.txtLift, FormPrintComponent.PrintSetting.ControlPrintMethods.TextMethod);
+            this.formPrintHelperComponent1.SetPrintMethod(this.txtLift, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.txtLift, ((System.Collections.Generic.List<bool>)(resources.GetObject("txtLift.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.txtLift, "Text");
             this.txtLift.Size = new System.Drawing.Size(42, 22);
             this.formPrintHelperComponent1.SetStretch(this.txtLift, false);
             this.txtLift.TabIndex = 4;
             this.formPrintHelperComponent1.SetTrimming(this.txtLift, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtLift, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtLift, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.txtLift.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtLift_KeyPress);
             // 
             // fcLabel4

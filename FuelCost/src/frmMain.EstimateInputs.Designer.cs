@@ -182,7 +182,7 @@ namespace FuelCost {
 			formPrintHelperComponent1.SetMultipagePrintMethod(control, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Single);
 			formPrintHelperComponent1.SetPrint(control, false);
 			formPrintHelperComponent1.SetPrintFont(control, printFont);
-			formPrintHelperComponent1.SetPrintMethod(control, FormPrintComponent.PrintSetting.ControlPrintMethods.Property);
+			formPrintHelperComponent1.SetPrintMethod(control, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			formPrintHelperComponent1.SetPrintOnPages(control, (List<bool>)resources.GetObject(control.Name + ".PrintOnPages"));
 			formPrintHelperComponent1.SetPropertyToPrint(control, "Text");
 			formPrintHelperComponent1.SetStretch(control, false);

@@ -11,7 +11,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBorder(this.fcLabel10, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.fcLabel10, new System.Drawing.Rectangle(207, 8, 285, 18));
             this.fcLabel10.Calculated = false;
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.fcLabel10, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.fcLabel10, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.fcLabel10.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.fcLabel10.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.fcLabel10, System.Drawing.Color.Black);
@@ -21,7 +21,7 @@ namespace FuelCost
             this.fcLabel10.Name = "fcLabel10";
             this.formPrintHelperComponent1.SetPrint(this.fcLabel10, false);
             this.formPrintHelperComponent1.SetPrintFont(this.fcLabel10, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.fcLabel10, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.fcLabel10, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.fcLabel10, ((System.Collections.Generic.List<bool>)(resources.GetObject("fcLabel10.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.fcLabel10, "Text");
             this.fcLabel10.Size = new System.Drawing.Size(285, 18);
@@ -34,7 +34,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.button1, System.Drawing.Color.WhiteSmoke);
             this.formPrintHelperComponent1.SetBorder(this.button1, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.button1, new System.Drawing.Rectangle(7, 3, 177, 29));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.button1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.button1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.button1.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.button1, System.Drawing.Color.Black);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.button1, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
@@ -43,7 +43,7 @@ namespace FuelCost
             this.button1.Name = "button1";
             this.formPrintHelperComponent1.SetPrint(this.button1, false);
             this.formPrintHelperComponent1.SetPrintFont(this.button1, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.button1, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.button1, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.button1, ((System.Collections.Generic.List<bool>)(resources.GetObject("button1.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.button1, "Text");
             this.button1.Size = new System.Drawing.Size(177, 29);
@@ -62,7 +62,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBoundingRectangle(this.colorPanel24, new System.Drawing.Rectangle(3, 374, 893, 35));
             this.colorPanel24.Controls.Add(this.pictureBox3);
             this.colorPanel24.Controls.Add(this.button5);
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.colorPanel24, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.colorPanel24, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.colorPanel24.FontColor = System.Drawing.Color.Empty;
             this.formPrintHelperComponent1.SetForegroundColour(this.colorPanel24, System.Drawing.SystemColors.ControlText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.colorPanel24, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
@@ -74,7 +74,7 @@ namespace FuelCost
             this.colorPanel24.PanelLabel = null;
             this.formPrintHelperComponent1.SetPrint(this.colorPanel24, false);
             this.formPrintHelperComponent1.SetPrintFont(this.colorPanel24, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel24, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel24, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.colorPanel24, ((System.Collections.Generic.List<bool>)(resources.GetObject("colorPanel24.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.colorPanel24, "Text");
             this.colorPanel24.Radius = 0;
@@ -87,7 +87,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.pictureBox3, System.Drawing.Color.DimGray);
             this.formPrintHelperComponent1.SetBorder(this.pictureBox3, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.pictureBox3, new System.Drawing.Rectangle(6, 8, 78, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox3, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox3, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.formPrintHelperComponent1.SetForegroundColour(this.pictureBox3, System.Drawing.SystemColors.ControlText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.pictureBox3, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
             this.pictureBox3.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox3.Image")));
@@ -96,7 +96,7 @@ namespace FuelCost
             this.pictureBox3.Name = "pictureBox3";
             this.formPrintHelperComponent1.SetPrint(this.pictureBox3, false);
             this.formPrintHelperComponent1.SetPrintFont(this.pictureBox3, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox3, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox3, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.pictureBox3, ((System.Collections.Generic.List<bool>)(resources.GetObject("pictureBox3.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.pictureBox3, "Text");
             this.pictureBox3.Size = new System.Drawing.Size(78, 15);
@@ -109,7 +109,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.button5, System.Drawing.Color.DimGray);
             this.formPrintHelperComponent1.SetBorder(this.button5, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.button5, new System.Drawing.Rectangle(98, 3, 102, 23));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.button5, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.button5, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.button5.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.formPrintHelperComponent1.SetForegroundColour(this.button5, System.Drawing.SystemColors.ControlText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.button5, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
@@ -118,7 +118,7 @@ namespace FuelCost
             this.button5.Name = "button5";
             this.formPrintHelperComponent1.SetPrint(this.button5, false);
             this.formPrintHelperComponent1.SetPrintFont(this.button5, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.button5, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.button5, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.button5, ((System.Collections.Generic.List<bool>)(resources.GetObject("button5.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.button5, "Text");
             this.button5.Size = new System.Drawing.Size(102, 23);
@@ -147,7 +147,7 @@ namespace FuelCost
             this.epcResultsPanel.Controls.Add(this.fgEPC);
             this.epcResultsPanel.Controls.Add(this.lblEPCMain);
             this.epcResultsPanel.Controls.Add(this.lblEPC);
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.epcResultsPanel, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.epcResultsPanel, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.epcResultsPanel.FontColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
             this.formPrintHelperComponent1.SetForegroundColour(this.epcResultsPanel, System.Drawing.SystemColors.ControlText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.epcResultsPanel, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
@@ -159,7 +159,7 @@ namespace FuelCost
             this.epcResultsPanel.PanelLabel = "";
             this.formPrintHelperComponent1.SetPrint(this.epcResultsPanel, false);
             this.formPrintHelperComponent1.SetPrintFont(this.epcResultsPanel, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.epcResultsPanel, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.epcResultsPanel, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.epcResultsPanel, ((System.Collections.Generic.List<bool>)(resources.GetObject("epcResultsPanel.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.epcResultsPanel, "Text");
             this.epcResultsPanel.Radius = 15;
@@ -175,7 +175,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.label11, System.Drawing.Color.Transparent);
             this.formPrintHelperComponent1.SetBorder(this.label11, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label11, new System.Drawing.Rectangle(22, 126, 472, 19));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label11, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label11, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label11.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.formPrintHelperComponent1.SetForegroundColour(this.label11, System.Drawing.SystemColors.ControlText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.label11, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
@@ -184,7 +184,7 @@ namespace FuelCost
             this.label11.Name = "label11";
             this.formPrintHelperComponent1.SetPrint(this.label11, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label11, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label11, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label11, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label11, ((System.Collections.Generic.List<bool>)(resources.GetObject("label11.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label11, "Text");
             this.label11.Size = new System.Drawing.Size(472, 19);
@@ -198,7 +198,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.label19, System.Drawing.Color.Transparent);
             this.formPrintHelperComponent1.SetBorder(this.label19, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label19, new System.Drawing.Rectangle(517, 94, 27, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label19, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label19, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label19.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label19.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.formPrintHelperComponent1.SetForegroundColour(this.label19, System.Drawing.SystemColors.ControlDarkDark);
@@ -208,7 +208,7 @@ namespace FuelCost
             this.label19.Name = "label19";
             this.formPrintHelperComponent1.SetPrint(this.label19, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label19, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label19, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label19, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label19, ((System.Collections.Generic.List<bool>)(resources.GetObject("label19.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label19, "Text");
             this.label19.Size = new System.Drawing.Size(27, 15);
@@ -220,7 +220,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.txtTDHInterval, System.Drawing.SystemColors.Window);
             this.formPrintHelperComponent1.SetBorder(this.txtTDHInterval, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.txtTDHInterval, new System.Drawing.Rectangle(453, 90, 58, 22));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtTDHInterval, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtTDHInterval, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.txtTDHInterval.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.formPrintHelperComponent1.SetForegroundColour(this.txtTDHInterval, System.Drawing.SystemColors.WindowText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.txtTDHInterval, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
@@ -229,7 +229,7 @@ namespace FuelCost
             this.txtTDHInterval.Name = "txtTDHInterval";
             this.formPrintHelperComponent1.SetPrint(this.txtTDHInterval, false);
             this.formPrintHelperComponent1.SetPrintFont(this.txtTDHInterval, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.txtTDHInterval, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.txtTDHInterval, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.txtTDHInterval, ((System.Collections.Generic.List<bool>)(resources.GetObject("txtTDHInterval.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.txtTDHInterval, "Text");
             this.txtTDHInterval.Size = new System.Drawing.Size(58, 22);
@@ -240,7 +240,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.label20, System.Drawing.Color.White);
             this.formPrintHelperComponent1.SetBorder(this.label20, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label20, new System.Drawing.Rectangle(351, 91, 96, 21));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label20, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label20, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label20.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label20.ForeColor = System.Drawing.Color.LightSlateGray;
             this.formPrintHelperComponent1.SetForegroundColour(this.label20, System.Drawing.Color.LightSlateGray);
@@ -250,7 +250,7 @@ namespace FuelCost
             this.label20.Name = "label20";
             this.formPrintHelperComponent1.SetPrint(this.label20, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label20, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label20, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label20, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label20, ((System.Collections.Generic.List<bool>)(resources.GetObject("label20.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label20, "Text");
             this.label20.Size = new System.Drawing.Size(96, 21);
@@ -263,7 +263,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.button4, System.Drawing.Color.White);
             this.formPrintHelperComponent1.SetBorder(this.button4, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.button4, new System.Drawing.Rectangle(575, 89, 67, 23));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.button4, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.button4, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.button4.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.formPrintHelperComponent1.SetForegroundColour(this.button4, System.Drawing.SystemColors.ControlText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.button4, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
@@ -272,7 +272,7 @@ namespace FuelCost
             this.button4.Name = "button4";
             this.formPrintHelperComponent1.SetPrint(this.button4, false);
             this.formPrintHelperComponent1.SetPrintFont(this.button4, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.button4, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.button4, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.button4, ((System.Collections.Generic.List<bool>)(resources.GetObject("button4.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.button4, "Text");
             this.button4.Size = new System.Drawing.Size(67, 23);
@@ -288,7 +288,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.label18, System.Drawing.Color.Transparent);
             this.formPrintHelperComponent1.SetBorder(this.label18, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label18, new System.Drawing.Rectangle(225, 95, 41, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label18, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label18, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label18.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label18.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.formPrintHelperComponent1.SetForegroundColour(this.label18, System.Drawing.SystemColors.ControlDarkDark);
@@ -298,7 +298,7 @@ namespace FuelCost
             this.label18.Name = "label18";
             this.formPrintHelperComponent1.SetPrint(this.label18, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label18, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label18, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label18, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label18, ((System.Collections.Generic.List<bool>)(resources.GetObject("label18.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label18, "Text");
             this.label18.Size = new System.Drawing.Size(41, 15);
@@ -310,7 +310,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.txtPriceInterval, System.Drawing.SystemColors.Window);
             this.formPrintHelperComponent1.SetBorder(this.txtPriceInterval, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.txtPriceInterval, new System.Drawing.Rectangle(161, 91, 58, 22));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtPriceInterval, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtPriceInterval, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.txtPriceInterval.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.formPrintHelperComponent1.SetForegroundColour(this.txtPriceInterval, System.Drawing.SystemColors.WindowText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.txtPriceInterval, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
@@ -319,7 +319,7 @@ namespace FuelCost
             this.txtPriceInterval.Name = "txtPriceInterval";
             this.formPrintHelperComponent1.SetPrint(this.txtPriceInterval, false);
             this.formPrintHelperComponent1.SetPrintFont(this.txtPriceInterval, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.txtPriceInterval, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.txtPriceInterval, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.txtPriceInterval, ((System.Collections.Generic.List<bool>)(resources.GetObject("txtPriceInterval.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.txtPriceInterval, "Text");
             this.txtPriceInterval.Size = new System.Drawing.Size(58, 22);
@@ -330,7 +330,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.label16, System.Drawing.Color.White);
             this.formPrintHelperComponent1.SetBorder(this.label16, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label16, new System.Drawing.Rectangle(21, 92, 134, 21));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label16, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label16, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label16.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label16.ForeColor = System.Drawing.Color.LightSlateGray;
             this.formPrintHelperComponent1.SetForegroundColour(this.label16, System.Drawing.Color.LightSlateGray);
@@ -340,7 +340,7 @@ namespace FuelCost
             this.label16.Name = "label16";
             this.formPrintHelperComponent1.SetPrint(this.label16, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label16, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label16, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label16, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label16, ((System.Collections.Generic.List<bool>)(resources.GetObject("label16.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label16, "Text");
             this.label16.Size = new System.Drawing.Size(134, 21);
@@ -352,7 +352,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.label12, System.Drawing.Color.White);
             this.formPrintHelperComponent1.SetBorder(this.label12, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label12, new System.Drawing.Rectangle(17, 40, 169, 21));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label12, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label12, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label12.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label12.ForeColor = System.Drawing.Color.LightSlateGray;
             this.formPrintHelperComponent1.SetForegroundColour(this.label12, System.Drawing.Color.LightSlateGray);
@@ -362,7 +362,7 @@ namespace FuelCost
             this.label12.Name = "label12";
             this.formPrintHelperComponent1.SetPrint(this.label12, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label12, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label12, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label12, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label12, ((System.Collections.Generic.List<bool>)(resources.GetObject("label12.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label12, "Text");
             this.label12.Size = new System.Drawing.Size(169, 21);
@@ -376,7 +376,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.label10, System.Drawing.Color.Transparent);
             this.formPrintHelperComponent1.SetBorder(this.label10, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label10, new System.Drawing.Rectangle(192, 58, 336, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label10, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label10, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label10.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label10.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.formPrintHelperComponent1.SetForegroundColour(this.label10, System.Drawing.SystemColors.ControlDarkDark);
@@ -386,7 +386,7 @@ namespace FuelCost
             this.label10.Name = "label10";
             this.formPrintHelperComponent1.SetPrint(this.label10, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label10, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label10, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label10, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label10, ((System.Collections.Generic.List<bool>)(resources.GetObject("label10.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label10, "Text");
             this.label10.Size = new System.Drawing.Size(336, 15);
@@ -407,7 +407,7 @@ namespace FuelCost
             this.fgEPC.ColumnHeaders = true;
             this.fgEPC.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.fgEPC.ColumnHeadersVisible = false;
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.fgEPC, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.fgEPC, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.fgEPC.DefaultFormat = "$0.00";
             this.formPrintHelperComponent1.SetForegroundColour(this.fgEPC, System.Drawing.SystemColors.ControlText);
             this.fgEPC.HeaderColor = System.Drawing.Color.Gainsboro;
@@ -419,7 +419,7 @@ namespace FuelCost
             this.fgEPC.Name = "fgEPC";
             this.formPrintHelperComponent1.SetPrint(this.fgEPC, false);
             this.formPrintHelperComponent1.SetPrintFont(this.fgEPC, new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.fgEPC, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.fgEPC, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.fgEPC, ((System.Collections.Generic.List<bool>)(resources.GetObject("fgEPC.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.fgEPC, "Text");
             this.fgEPC.RowHeadersVisible = false;
@@ -433,7 +433,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.lblEPCMain, System.Drawing.Color.Transparent);
             this.formPrintHelperComponent1.SetBorder(this.lblEPCMain, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.lblEPCMain, new System.Drawing.Rectangle(16, 15, 852, 25));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblEPCMain, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblEPCMain, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.lblEPCMain.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.formPrintHelperComponent1.SetForegroundColour(this.lblEPCMain, System.Drawing.SystemColors.ControlText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.lblEPCMain, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
@@ -442,7 +442,7 @@ namespace FuelCost
             this.lblEPCMain.Name = "lblEPCMain";
             this.formPrintHelperComponent1.SetPrint(this.lblEPCMain, false);
             this.formPrintHelperComponent1.SetPrintFont(this.lblEPCMain, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.lblEPCMain, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.lblEPCMain, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.lblEPCMain, ((System.Collections.Generic.List<bool>)(resources.GetObject("lblEPCMain.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.lblEPCMain, "Text");
             this.lblEPCMain.Size = new System.Drawing.Size(852, 25);
@@ -454,7 +454,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBackgroundColour(this.lblEPC, System.Drawing.Color.White);
             this.formPrintHelperComponent1.SetBorder(this.lblEPC, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.lblEPC, new System.Drawing.Rectangle(192, 39, 155, 19));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblEPC, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblEPC, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.lblEPC.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblEPC.ForeColor = System.Drawing.Color.SteelBlue;
             this.formPrintHelperComponent1.SetForegroundColour(this.lblEPC, System.Drawing.Color.SteelBlue);
@@ -464,7 +464,7 @@ namespace FuelCost
             this.lblEPC.Name = "lblEPC";
             this.formPrintHelperComponent1.SetPrint(this.lblEPC, false);
             this.formPrintHelperComponent1.SetPrintFont(this.lblEPC, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.lblEPC, FormPrintComponent.PrintSetting.ControlPrintMethods.Default);
+            this.formPrintHelperComponent1.SetPrintMethod(this.lblEPC, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.lblEPC, ((System.Collections.Generic.List<bool>)(resources.GetObject("lblEPC.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.lblEPC, "Text");
             this.lblEPC.Size = new System.Drawing.Size(155, 19);
@@ -478,7 +478,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBorder(this.tabPage4, new FormPrintComponent.BorderStyle { BottomColour = System.Drawing.Color.Transparent, BottomWidth = 1F, LeftColour = System.Drawing.Color.Transparent, LeftWidth = 1F, RightColour = System.Drawing.Color.Transparent, RightWidth = 1F, TopColour = System.Drawing.Color.Transparent, TopWidth = 1F });
             this.formPrintHelperComponent1.SetBoundingRectangle(this.tabPage4, new System.Drawing.Rectangle(4, 32, 920, 542));
             this.tabPage4.Controls.Add(this.flowLayoutPanel4);
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.tabPage4, FormPrintComponent.ControlPrintSetting.DataOverflowActions.DoNothing);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.tabPage4, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.formPrintHelperComponent1.SetForegroundColour(this.tabPage4, System.Drawing.SystemColors.ControlText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.tabPage4, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
         }

@@ -58,7 +58,7 @@ namespace FuelCost
             this.tabPage5.Text = "Evaluate Current Pumping Costs";
             this.formPrintHelperComponent1.SetTrimming(this.tabPage5, System.Drawing.StringTrimming.None);
             this.tabPage5.UseVisualStyleBackColor = true;
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.tabPage5, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.tabPage5, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // tabControl2
             // 
@@ -93,7 +93,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.tabControl2, false);
             this.tabControl2.TabIndex = 58;
             this.formPrintHelperComponent1.SetTrimming(this.tabControl2, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.tabControl2, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.tabControl2, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // epc_input
             // 
@@ -129,7 +129,7 @@ namespace FuelCost
             this.epc_input.Text = "Input";
             this.formPrintHelperComponent1.SetTrimming(this.epc_input, System.Drawing.StringTrimming.None);
             this.epc_input.UseVisualStyleBackColor = true;
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.epc_input, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.epc_input, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // flowLayoutPanel5
             // 
@@ -171,7 +171,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.flowLayoutPanel5, false);
             this.flowLayoutPanel5.TabIndex = 68;
             this.formPrintHelperComponent1.SetTrimming(this.flowLayoutPanel5, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.flowLayoutPanel5, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.flowLayoutPanel5, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.flowLayoutPanel5.WrapContents = false;
             // 
             // colorPanel7
@@ -212,7 +212,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.colorPanel7, false);
             this.colorPanel7.TabIndex = 64;
             this.formPrintHelperComponent1.SetTrimming(this.colorPanel7, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel7, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel7, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // label15
             // 
@@ -247,7 +247,7 @@ namespace FuelCost
             this.label15.Text = "Estimate irrigation pumping plant efficiencies using on-farm fuel bills by enteri" +
                 "ng the information required below.";
             this.formPrintHelperComponent1.SetTrimming(this.label15, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.label15, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.label15, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // colorPanel9
             // 
@@ -288,7 +288,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.colorPanel9, false);
             this.colorPanel9.TabIndex = 58;
             this.formPrintHelperComponent1.SetTrimming(this.colorPanel9, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel9, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel9, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // txtAcres
             // 
@@ -319,7 +319,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.txtAcres, false);
             this.txtAcres.TabIndex = 15;
             this.formPrintHelperComponent1.SetTrimming(this.txtAcres, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtAcres, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtAcres, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // fcLabel5
             // 
@@ -355,7 +355,7 @@ namespace FuelCost
             this.fcLabel5.TabIndex = 42;
             this.fcLabel5.Text = "acres";
             this.formPrintHelperComponent1.SetTrimming(this.fcLabel5, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.fcLabel5, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.fcLabel5, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // colorPanel10
             // 
@@ -397,7 +397,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.colorPanel10, false);
             this.colorPanel10.TabIndex = 59;
             this.formPrintHelperComponent1.SetTrimming(this.colorPanel10, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel10, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel10, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // txtGPM
             // 
@@ -428,7 +428,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.txtGPM, false);
             this.txtGPM.TabIndex = 15;
             this.formPrintHelperComponent1.SetTrimming(this.txtGPM, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtGPM, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtGPM, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // fcLabel6
             // 
@@ -464,7 +464,7 @@ namespace FuelCost
             this.fcLabel6.TabIndex = 43;
             this.fcLabel6.Text = "GPM";
             this.formPrintHelperComponent1.SetTrimming(this.fcLabel6, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.fcLabel6, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.fcLabel6, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // colorPanel11
             // 
@@ -507,7 +507,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.colorPanel11, false);
             this.colorPanel11.TabIndex = 60;
             this.formPrintHelperComponent1.SetTrimming(this.colorPanel11, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel11, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel11, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // txtPSI2
             // 
@@ -538,7 +538,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.txtPSI2, false);
             this.txtPSI2.TabIndex = 15;
             this.formPrintHelperComponent1.SetTrimming(this.txtPSI2, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtPSI2, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtPSI2, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // fcLabel7
             // 
@@ -574,7 +574,7 @@ namespace FuelCost
             this.fcLabel7.TabIndex = 44;
             this.fcLabel7.Text = "PSI";
             this.formPrintHelperComponent1.SetTrimming(this.fcLabel7, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.fcLabel7, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.fcLabel7, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // button7
             // 
@@ -607,7 +607,7 @@ namespace FuelCost
             this.button7.Text = "?";
             this.formPrintHelperComponent1.SetTrimming(this.button7, System.Drawing.StringTrimming.None);
             this.button7.UseVisualStyleBackColor = true;
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.button7, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.button7, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.button7.Click += new System.EventHandler(this.button7_Click_1);
             // 
             // colorPanel12
@@ -652,7 +652,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.colorPanel12, false);
             this.colorPanel12.TabIndex = 61;
             this.formPrintHelperComponent1.SetTrimming(this.colorPanel12, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel12, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel12, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // txtLift2
             // 
@@ -683,7 +683,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetStretch(this.txtLift2, false);
             this.txtLift2.TabIndex = 15;
             this.formPrintHelperComponent1.SetTrimming(this.txtLift2, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtLift2, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.txtLift2, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // fcLabel8
             // 
@@ -719,7 +719,7 @@ namespace FuelCost
             this.fcLabel8.TabIndex = 45;
             this.fcLabel8.Text = "ft";
             this.formPrintHelperComponent1.SetTrimming(this.fcLabel8, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.fcLabel8, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.fcLabel8, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             // 
             // button9
             // 

@@ -7,7 +7,7 @@ namespace FuelCost
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.formPrintHelperComponent1.SetPrint(this.lblFuelInfo, false);
             this.formPrintHelperComponent1.SetPrintFont(this.lblFuelInfo, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.lblFuelInfo, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.lblFuelInfo, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.lblFuelInfo, ((System.Collections.Generic.List<bool>)(resources.GetObject("lblFuelInfo.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.lblFuelInfo, "Text");
             this.lblFuelInfo.Size = new System.Drawing.Size(15, 15);
@@ -15,7 +15,7 @@ namespace FuelCost
             this.lblFuelInfo.TabIndex = 132;
             this.lblFuelInfo.Text = "--";
             this.formPrintHelperComponent1.SetTrimming(this.lblFuelInfo, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblFuelInfo, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblFuelInfo, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.lblFuelInfo.Click += new System.EventHandler(this.lblFuelInfo_Click);
             this.lblDepth.AutoSize = true;
             this.formPrintHelperComponent1.SetBackgroundColour(this.lblDepth, System.Drawing.Color.Transparent);
@@ -30,7 +30,7 @@ namespace FuelCost
             borderStyle1.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.lblDepth, borderStyle1);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.lblDepth, new System.Drawing.Rectangle(381, 111, 15, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblDepth, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblDepth, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.lblDepth.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDepth.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.lblDepth, System.Drawing.Color.Black);
@@ -40,7 +40,7 @@ namespace FuelCost
             this.lblDepth.Name = "lblDepth";
             this.formPrintHelperComponent1.SetPrint(this.lblDepth, false);
             this.formPrintHelperComponent1.SetPrintFont(this.lblDepth, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.lblDepth, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.lblDepth, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.lblDepth, ((System.Collections.Generic.List<bool>)(resources.GetObject("lblDepth.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.lblDepth, "Text");
             this.lblDepth.Size = new System.Drawing.Size(15, 15);
@@ -48,7 +48,7 @@ namespace FuelCost
             this.lblDepth.TabIndex = 131;
             this.lblDepth.Text = "--";
             this.formPrintHelperComponent1.SetTrimming(this.lblDepth, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblDepth, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblDepth, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.lblDepth.Click += new System.EventHandler(this.lblDepth_Click);
             this.lblLift.AutoSize = true;
             this.formPrintHelperComponent1.SetBackgroundColour(this.lblLift, System.Drawing.Color.Transparent);
@@ -63,7 +63,7 @@ namespace FuelCost
             borderStyle2.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.lblLift, borderStyle2);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.lblLift, new System.Drawing.Rectangle(381, 93, 15, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblLift, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblLift, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.lblLift.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblLift.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.lblLift, System.Drawing.Color.Black);
@@ -73,7 +73,7 @@ namespace FuelCost
             this.lblLift.Name = "lblLift";
             this.formPrintHelperComponent1.SetPrint(this.lblLift, false);
             this.formPrintHelperComponent1.SetPrintFont(this.lblLift, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.lblLift, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.lblLift, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.lblLift, ((System.Collections.Generic.List<bool>)(resources.GetObject("lblLift.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.lblLift, "Text");
             this.lblLift.Size = new System.Drawing.Size(15, 15);
@@ -81,7 +81,7 @@ namespace FuelCost
             this.lblLift.TabIndex = 130;
             this.lblLift.Text = "--";
             this.formPrintHelperComponent1.SetTrimming(this.lblLift, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblLift, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblLift, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.lblLift.Click += new System.EventHandler(this.lblLift_Click);
             this.lblPSI.AutoSize = true;
             this.formPrintHelperComponent1.SetBackgroundColour(this.lblPSI, System.Drawing.Color.Transparent);
@@ -96,7 +96,7 @@ namespace FuelCost
             borderStyle3.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.lblPSI, borderStyle3);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.lblPSI, new System.Drawing.Rectangle(156, 147, 15, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblPSI, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblPSI, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.lblPSI.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblPSI.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.lblPSI, System.Drawing.Color.Black);
@@ -106,7 +106,7 @@ namespace FuelCost
             this.lblPSI.Name = "lblPSI";
             this.formPrintHelperComponent1.SetPrint(this.lblPSI, false);
             this.formPrintHelperComponent1.SetPrintFont(this.lblPSI, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.lblPSI, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.lblPSI, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.lblPSI, ((System.Collections.Generic.List<bool>)(resources.GetObject("lblPSI.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.lblPSI, "Text");
             this.lblPSI.Size = new System.Drawing.Size(15, 15);
@@ -114,7 +114,7 @@ namespace FuelCost
             this.lblPSI.TabIndex = 129;
             this.lblPSI.Text = "--";
             this.formPrintHelperComponent1.SetTrimming(this.lblPSI, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblPSI, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblPSI, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.lblPSI.Click += new System.EventHandler(this.lblPSI_Click);
             this.lblGPM.AutoSize = true;
             this.formPrintHelperComponent1.SetBackgroundColour(this.lblGPM, System.Drawing.Color.Transparent);
@@ -129,7 +129,7 @@ namespace FuelCost
             borderStyle4.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.lblGPM, borderStyle4);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.lblGPM, new System.Drawing.Rectangle(156, 129, 15, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblGPM, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblGPM, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.lblGPM.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblGPM.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.lblGPM, System.Drawing.Color.Black);
@@ -139,7 +139,7 @@ namespace FuelCost
             this.lblGPM.Name = "lblGPM";
             this.formPrintHelperComponent1.SetPrint(this.lblGPM, false);
             this.formPrintHelperComponent1.SetPrintFont(this.lblGPM, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.lblGPM, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.lblGPM, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.lblGPM, ((System.Collections.Generic.List<bool>)(resources.GetObject("lblGPM.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.lblGPM, "Text");
             this.lblGPM.Size = new System.Drawing.Size(15, 15);
@@ -147,7 +147,7 @@ namespace FuelCost
             this.lblGPM.TabIndex = 128;
             this.lblGPM.Text = "--";
             this.formPrintHelperComponent1.SetTrimming(this.lblGPM, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblGPM, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblGPM, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.lblGPM.Click += new System.EventHandler(this.lblGPM_Click);
             this.lblAcres.AutoSize = true;
             this.formPrintHelperComponent1.SetBackgroundColour(this.lblAcres, System.Drawing.Color.Transparent);
@@ -162,7 +162,7 @@ namespace FuelCost
             borderStyle5.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.lblAcres, borderStyle5);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.lblAcres, new System.Drawing.Rectangle(156, 111, 15, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblAcres, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblAcres, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.lblAcres.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblAcres.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.lblAcres, System.Drawing.Color.Black);
@@ -172,7 +172,7 @@ namespace FuelCost
             this.lblAcres.Name = "lblAcres";
             this.formPrintHelperComponent1.SetPrint(this.lblAcres, false);
             this.formPrintHelperComponent1.SetPrintFont(this.lblAcres, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.lblAcres, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.lblAcres, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.lblAcres, ((System.Collections.Generic.List<bool>)(resources.GetObject("lblAcres.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.lblAcres, "Text");
             this.lblAcres.Size = new System.Drawing.Size(15, 15);
@@ -180,7 +180,7 @@ namespace FuelCost
             this.lblAcres.TabIndex = 127;
             this.lblAcres.Text = "--";
             this.formPrintHelperComponent1.SetTrimming(this.lblAcres, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblAcres, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblAcres, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.lblAcres.Click += new System.EventHandler(this.lblAcres_Click);
             this.lblDateEvaluated.AutoSize = true;
             this.formPrintHelperComponent1.SetBackgroundColour(this.lblDateEvaluated, System.Drawing.Color.Transparent);
@@ -195,7 +195,7 @@ namespace FuelCost
             borderStyle6.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.lblDateEvaluated, borderStyle6);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.lblDateEvaluated, new System.Drawing.Rectangle(156, 93, 15, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblDateEvaluated, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblDateEvaluated, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.lblDateEvaluated.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDateEvaluated.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.lblDateEvaluated, System.Drawing.Color.Black);
@@ -205,7 +205,7 @@ namespace FuelCost
             this.lblDateEvaluated.Name = "lblDateEvaluated";
             this.formPrintHelperComponent1.SetPrint(this.lblDateEvaluated, false);
             this.formPrintHelperComponent1.SetPrintFont(this.lblDateEvaluated, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.lblDateEvaluated, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.lblDateEvaluated, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.lblDateEvaluated, ((System.Collections.Generic.List<bool>)(resources.GetObject("lblDateEvaluated.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.lblDateEvaluated, "Text");
             this.lblDateEvaluated.Size = new System.Drawing.Size(15, 15);
@@ -213,7 +213,7 @@ namespace FuelCost
             this.lblDateEvaluated.TabIndex = 126;
             this.lblDateEvaluated.Text = "--";
             this.formPrintHelperComponent1.SetTrimming(this.lblDateEvaluated, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblDateEvaluated, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.lblDateEvaluated, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.lblDateEvaluated.Click += new System.EventHandler(this.lblDateEvaluated_Click);
             this.label63.AutoSize = true;
             this.formPrintHelperComponent1.SetBackgroundColour(this.label63, System.Drawing.Color.Transparent);
@@ -228,7 +228,7 @@ namespace FuelCost
             borderStyle7.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label63, borderStyle7);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label63, new System.Drawing.Rectangle(274, 129, 101, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label63, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label63, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label63.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label63.ForeColor = System.Drawing.Color.LightSlateGray;
             this.formPrintHelperComponent1.SetForegroundColour(this.label63, System.Drawing.Color.LightSlateGray);
@@ -238,7 +238,7 @@ namespace FuelCost
             this.label63.Name = "label63";
             this.formPrintHelperComponent1.SetPrint(this.label63, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label63, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label63, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label63, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label63, ((System.Collections.Generic.List<bool>)(resources.GetObject("label63.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label63, "Text");
             this.label63.Size = new System.Drawing.Size(101, 15);
@@ -246,7 +246,7 @@ namespace FuelCost
             this.label63.TabIndex = 125;
             this.label63.Text = "Fuel Information:";
             this.formPrintHelperComponent1.SetTrimming(this.label63, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.label63, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.label63, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.label63.Click += new System.EventHandler(this.label63_Click);
             this.label62.AutoSize = true;
             this.formPrintHelperComponent1.SetBackgroundColour(this.label62, System.Drawing.Color.Transparent);
@@ -261,7 +261,7 @@ namespace FuelCost
             borderStyle8.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label62, borderStyle8);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label62, new System.Drawing.Rectangle(35, 147, 115, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label62, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label62, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label62.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label62.ForeColor = System.Drawing.Color.LightSlateGray;
             this.formPrintHelperComponent1.SetForegroundColour(this.label62, System.Drawing.Color.LightSlateGray);
@@ -271,7 +271,7 @@ namespace FuelCost
             this.label62.Name = "label62";
             this.formPrintHelperComponent1.SetPrint(this.label62, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label62, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label62, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label62, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label62, ((System.Collections.Generic.List<bool>)(resources.GetObject("label62.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label62, "Text");
             this.label62.Size = new System.Drawing.Size(115, 15);
@@ -279,7 +279,7 @@ namespace FuelCost
             this.label62.TabIndex = 124;
             this.label62.Text = "Operating Pressure:";
             this.formPrintHelperComponent1.SetTrimming(this.label62, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.label62, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.label62, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.label62.Click += new System.EventHandler(this.label62_Click);
             this.label61.AutoSize = true;
             this.formPrintHelperComponent1.SetBackgroundColour(this.label61, System.Drawing.Color.Transparent);
@@ -294,7 +294,7 @@ namespace FuelCost
             borderStyle9.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label61, borderStyle9);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label61, new System.Drawing.Rectangle(267, 111, 108, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label61, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label61, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label61.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label61.ForeColor = System.Drawing.Color.LightSlateGray;
             this.formPrintHelperComponent1.SetForegroundColour(this.label61, System.Drawing.Color.LightSlateGray);
@@ -304,7 +304,7 @@ namespace FuelCost
             this.label61.Name = "label61";
             this.formPrintHelperComponent1.SetPrint(this.label61, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label61, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label61, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label61, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label61, ((System.Collections.Generic.List<bool>)(resources.GetObject("label61.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label61, "Text");
             this.label61.Size = new System.Drawing.Size(108, 15);
@@ -312,7 +312,7 @@ namespace FuelCost
             this.label61.TabIndex = 123;
             this.label61.Text = "Application Depth:";
             this.formPrintHelperComponent1.SetTrimming(this.label61, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.label61, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.label61, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.label61.Click += new System.EventHandler(this.label61_Click);
             this.label60.AutoSize = true;
             this.formPrintHelperComponent1.SetBackgroundColour(this.label60, System.Drawing.Color.Transparent);
@@ -327,7 +327,7 @@ namespace FuelCost
             borderStyle10.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label60, borderStyle10);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label60, new System.Drawing.Rectangle(311, 93, 64, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label60, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label60, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label60.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label60.ForeColor = System.Drawing.Color.LightSlateGray;
             this.formPrintHelperComponent1.SetForegroundColour(this.label60, System.Drawing.Color.LightSlateGray);
@@ -337,7 +337,7 @@ namespace FuelCost
             this.label60.Name = "label60";
             this.formPrintHelperComponent1.SetPrint(this.label60, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label60, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label60, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label60, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label60, ((System.Collections.Generic.List<bool>)(resources.GetObject("label60.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label60, "Text");
             this.label60.Size = new System.Drawing.Size(64, 15);
@@ -345,7 +345,7 @@ namespace FuelCost
             this.label60.TabIndex = 122;
             this.label60.Text = "Water Lift:";
             this.formPrintHelperComponent1.SetTrimming(this.label60, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.label60, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.label60, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.label60.Click += new System.EventHandler(this.label60_Click);
             this.label59.AutoSize = true;
             this.formPrintHelperComponent1.SetBackgroundColour(this.label59, System.Drawing.Color.Transparent);
@@ -360,7 +360,7 @@ namespace FuelCost
             borderStyle11.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label59, borderStyle11);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label59, new System.Drawing.Rectangle(58, 129, 92, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label59, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label59, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label59.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label59.ForeColor = System.Drawing.Color.LightSlateGray;
             this.formPrintHelperComponent1.SetForegroundColour(this.label59, System.Drawing.Color.LightSlateGray);
@@ -370,7 +370,7 @@ namespace FuelCost
             this.label59.Name = "label59";
             this.formPrintHelperComponent1.SetPrint(this.label59, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label59, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label59, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label59, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label59, ((System.Collections.Generic.List<bool>)(resources.GetObject("label59.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label59, "Text");
             this.label59.Size = new System.Drawing.Size(92, 15);
@@ -378,7 +378,7 @@ namespace FuelCost
             this.label59.TabIndex = 121;
             this.label59.Text = "Discharge Rate:";
             this.formPrintHelperComponent1.SetTrimming(this.label59, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.label59, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.label59, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.label59.Click += new System.EventHandler(this.label59_Click);
             this.label58.AutoSize = true;
             this.formPrintHelperComponent1.SetBackgroundColour(this.label58, System.Drawing.Color.Transparent);
@@ -393,7 +393,7 @@ namespace FuelCost
             borderStyle12.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label58, borderStyle12);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label58, new System.Drawing.Rectangle(46, 111, 104, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label58, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label58, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label58.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label58.ForeColor = System.Drawing.Color.LightSlateGray;
             this.formPrintHelperComponent1.SetForegroundColour(this.label58, System.Drawing.Color.LightSlateGray);
@@ -403,7 +403,7 @@ namespace FuelCost
             this.label58.Name = "label58";
             this.formPrintHelperComponent1.SetPrint(this.label58, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label58, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label58, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label58, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label58, ((System.Collections.Generic.List<bool>)(resources.GetObject("label58.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label58, "Text");
             this.label58.Size = new System.Drawing.Size(104, 15);
@@ -411,7 +411,7 @@ namespace FuelCost
             this.label58.TabIndex = 120;
             this.label58.Text = "Irrigated Acreage:";
             this.formPrintHelperComponent1.SetTrimming(this.label58, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.label58, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.label58, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.label58.Click += new System.EventHandler(this.label58_Click);
             this.label57.AutoSize = true;
             this.formPrintHelperComponent1.SetBackgroundColour(this.label57, System.Drawing.Color.Transparent);
@@ -426,7 +426,7 @@ namespace FuelCost
             borderStyle13.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label57, borderStyle13);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label57, new System.Drawing.Rectangle(58, 93, 92, 15));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label57, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label57, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label57.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label57.ForeColor = System.Drawing.Color.LightSlateGray;
             this.formPrintHelperComponent1.SetForegroundColour(this.label57, System.Drawing.Color.LightSlateGray);
@@ -436,7 +436,7 @@ namespace FuelCost
             this.label57.Name = "label57";
             this.formPrintHelperComponent1.SetPrint(this.label57, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label57, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label57, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label57, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label57, ((System.Collections.Generic.List<bool>)(resources.GetObject("label57.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label57, "Text");
             this.label57.Size = new System.Drawing.Size(92, 15);
@@ -444,7 +444,7 @@ namespace FuelCost
             this.label57.TabIndex = 119;
             this.label57.Text = "Date Evaluated:";
             this.formPrintHelperComponent1.SetTrimming(this.label57, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.label57, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.label57, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.label57.Click += new System.EventHandler(this.label57_Click);
             this.formPrintHelperComponent1.SetBackgroundColour(this.button11, System.Drawing.Color.Transparent);
             FormPrintComponent.BorderStyle borderStyle14 = new FormPrintComponent.BorderStyle();
@@ -458,7 +458,7 @@ namespace FuelCost
             borderStyle14.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.button11, borderStyle14);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.button11, new System.Drawing.Rectangle(355, 52, 102, 23));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.button11, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.button11, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.button11.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.formPrintHelperComponent1.SetForegroundColour(this.button11, System.Drawing.SystemColors.ControlText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.button11, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
@@ -467,7 +467,7 @@ namespace FuelCost
             this.button11.Name = "button11";
             this.formPrintHelperComponent1.SetPrint(this.button11, false);
             this.formPrintHelperComponent1.SetPrintFont(this.button11, new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.button11, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.button11, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.button11, ((System.Collections.Generic.List<bool>)(resources.GetObject("button11.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.button11, "Text");
             this.button11.Size = new System.Drawing.Size(102, 23);
@@ -476,7 +476,7 @@ namespace FuelCost
             this.button11.Text = "Print Results";
             this.formPrintHelperComponent1.SetTrimming(this.button11, System.Drawing.StringTrimming.None);
             this.button11.UseVisualStyleBackColor = true;
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.button11, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.button11, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.button11.Click += new System.EventHandler(this.button11_Click_1);
             this.formPrintHelperComponent1.SetBackgroundColour(this.textBox2, System.Drawing.SystemColors.Window);
             FormPrintComponent.BorderStyle borderStyle15 = new FormPrintComponent.BorderStyle();
@@ -490,7 +490,7 @@ namespace FuelCost
             borderStyle15.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.textBox2, borderStyle15);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.textBox2, new System.Drawing.Rectangle(166, 52, 171, 27));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.textBox2, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.textBox2, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.formPrintHelperComponent1.SetForegroundColour(this.textBox2, System.Drawing.SystemColors.WindowText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.textBox2, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
             this.textBox2.Location = new System.Drawing.Point(166, 52);
@@ -498,14 +498,14 @@ namespace FuelCost
             this.textBox2.Name = "textBox2";
             this.formPrintHelperComponent1.SetPrint(this.textBox2, false);
             this.formPrintHelperComponent1.SetPrintFont(this.textBox2, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.textBox2, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.textBox2, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.textBox2, ((System.Collections.Generic.List<bool>)(resources.GetObject("textBox2.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.textBox2, "Text");
             this.textBox2.Size = new System.Drawing.Size(171, 27);
             this.formPrintHelperComponent1.SetStretch(this.textBox2, false);
             this.textBox2.TabIndex = 117;
             this.formPrintHelperComponent1.SetTrimming(this.textBox2, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.textBox2, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.textBox2, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.textBox2.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
             this.formPrintHelperComponent1.SetBackgroundColour(this.label56, System.Drawing.Color.Transparent);
             FormPrintComponent.BorderStyle borderStyle16 = new FormPrintComponent.BorderStyle();
@@ -519,7 +519,7 @@ namespace FuelCost
             borderStyle16.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label56, borderStyle16);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label56, new System.Drawing.Rectangle(18, 54, 142, 21));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label56, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label56, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.label56.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label56.ForeColor = System.Drawing.Color.LightSlateGray;
             this.formPrintHelperComponent1.SetForegroundColour(this.label56, System.Drawing.Color.LightSlateGray);
@@ -529,7 +529,7 @@ namespace FuelCost
             this.label56.Name = "label56";
             this.formPrintHelperComponent1.SetPrint(this.label56, false);
             this.formPrintHelperComponent1.SetPrintFont(this.label56, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.label56, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.label56, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.label56, ((System.Collections.Generic.List<bool>)(resources.GetObject("label56.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.label56, "Text");
             this.label56.Size = new System.Drawing.Size(142, 21);
@@ -537,7 +537,7 @@ namespace FuelCost
             this.label56.TabIndex = 116;
             this.label56.Text = "Name of Evaluation";
             this.formPrintHelperComponent1.SetTrimming(this.label56, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.label56, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.label56, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.label56.Click += new System.EventHandler(this.label56_Click);
             this.panel3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(201)))), ((int)(((byte)(57)))));
             this.formPrintHelperComponent1.SetBackgroundColour(this.panel3, System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(201)))), ((int)(((byte)(57))))));
@@ -552,7 +552,7 @@ namespace FuelCost
             borderStyle17.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.panel3, borderStyle17);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.panel3, new System.Drawing.Rectangle(22, 573, 872, 5));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.panel3, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.panel3, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.formPrintHelperComponent1.SetForegroundColour(this.panel3, System.Drawing.SystemColors.ControlText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.panel3, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
             this.panel3.Location = new System.Drawing.Point(22, 504);
@@ -560,14 +560,14 @@ namespace FuelCost
             this.panel3.Name = "panel3";
             this.formPrintHelperComponent1.SetPrint(this.panel3, false);
             this.formPrintHelperComponent1.SetPrintFont(this.panel3, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.panel3, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.panel3, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.panel3, ((System.Collections.Generic.List<bool>)(resources.GetObject("panel3.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.panel3, "Text");
             this.panel3.Size = new System.Drawing.Size(872, 5);
             this.formPrintHelperComponent1.SetStretch(this.panel3, false);
             this.panel3.TabIndex = 113;
             this.formPrintHelperComponent1.SetTrimming(this.panel3, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.panel3, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.panel3, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.panel3.Paint += new System.Windows.Forms.PaintEventHandler(this.panel3_Paint);
             this.panel1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(201)))), ((int)(((byte)(57)))));
             this.formPrintHelperComponent1.SetBackgroundColour(this.panel1, System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(201)))), ((int)(((byte)(57))))));
@@ -582,7 +582,7 @@ namespace FuelCost
             borderStyle18.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.panel1, borderStyle18);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.panel1, new System.Drawing.Rectangle(22, 388, 872, 5));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.panel1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.panel1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.formPrintHelperComponent1.SetForegroundColour(this.panel1, System.Drawing.SystemColors.ControlText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.panel1, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
             this.panel1.Location = new System.Drawing.Point(22, 388);
@@ -590,14 +590,14 @@ namespace FuelCost
             this.panel1.Name = "panel1";
             this.formPrintHelperComponent1.SetPrint(this.panel1, false);
             this.formPrintHelperComponent1.SetPrintFont(this.panel1, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.panel1, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.panel1, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.panel1, ((System.Collections.Generic.List<bool>)(resources.GetObject("panel1.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.panel1, "Text");
             this.panel1.Size = new System.Drawing.Size(872, 5);
             this.formPrintHelperComponent1.SetStretch(this.panel1, false);
             this.panel1.TabIndex = 112;
             this.formPrintHelperComponent1.SetTrimming(this.panel1, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.panel1, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.panel1, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.panel1.Paint += new System.Windows.Forms.PaintEventHandler(this.panel1_Paint);
             this.panel2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(201)))), ((int)(((byte)(57)))));
             this.formPrintHelperComponent1.SetBackgroundColour(this.panel2, System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(201)))), ((int)(((byte)(57))))));
@@ -612,7 +612,7 @@ namespace FuelCost
             borderStyle19.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.panel2, borderStyle19);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.panel2, new System.Drawing.Rectangle(22, 265, 462, 5));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.panel2, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.panel2, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.formPrintHelperComponent1.SetForegroundColour(this.panel2, System.Drawing.SystemColors.ControlText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.panel2, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
             this.panel2.Location = new System.Drawing.Point(22, 265);
@@ -620,14 +620,14 @@ namespace FuelCost
             this.panel2.Name = "panel2";
             this.formPrintHelperComponent1.SetPrint(this.panel2, false);
             this.formPrintHelperComponent1.SetPrintFont(this.panel2, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.panel2, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.panel2, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.panel2, ((System.Collections.Generic.List<bool>)(resources.GetObject("panel2.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.panel2, "Text");
             this.panel2.Size = new System.Drawing.Size(462, 5);
             this.formPrintHelperComponent1.SetStretch(this.panel2, false);
             this.panel2.TabIndex = 114;
             this.formPrintHelperComponent1.SetTrimming(this.panel2, System.Drawing.StringTrimming.None);
-            this.formPrintHelperComponent1.SetVerticalAlignment(this.panel2, FormPrintComponent.PrintSetting.VerticalAlignments.Centre);
+            this.formPrintHelperComponent1.SetVerticalAlignment(this.panel2, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
             this.panel2.Paint += new System.Windows.Forms.PaintEventHandler(this.panel2_Paint);
             this.formPrintHelperComponent1.SetBackgroundColour(this.lblExcessAcIn, System.Drawing.Color.Transparent);
             FormPrintComponent.BorderStyle borderStyle20 = new FormPrintComponent.BorderStyle();
@@ -641,7 +641,7 @@ namespace FuelCost
             borderStyle20.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.lblExcessAcIn, borderStyle20);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.lblExcessAcIn, new System.Drawing.Rectangle(685, 474, 173, 42));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblExcessAcIn, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Standard);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.lblExcessAcIn, FormPrintComponent.ControlPrintSetting.DataOverflowActions.None);
             this.lblExcessAcIn.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblExcessAcIn.ForeColor = System.Drawing.Color.Green;
             this.formPrintHelperComponent1.SetForegroundColour(this.lblExcessAcIn, System.Drawing.Color.Green);
@@ -651,7 +651,7 @@ namespace FuelCost
             this.lblExcessAcIn.Name = "lblExcessAcIn";
             this.formPrintHelperComponent1.SetPrint(this.lblExcessAcIn, false);
             this.formPrintHelperComponent1.SetPrintFont(this.lblExcessAcIn, new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-            this.formPrintHelperComponent1.SetPrintMethod(this.lblExcessAcIn, FormPrintComponent.PrintSetting.ControlPrintMethods.PropertyOnly);
+            this.formPrintHelperComponent1.SetPrintMethod(this.lblExcessAcIn, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
             this.formPrintHelperComponent1.SetPrintOnPages(this.lblExcessAcIn, ((System.Collections.Generic.List<bool>)(resources.GetObject("lblExcessAcIn.PrintOnPages"))));
             this.formPrintHelperComponent1.SetPropertyToPrint(this.lblExcessAcIn, "Text");
         }

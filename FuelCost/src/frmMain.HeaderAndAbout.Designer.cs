@@ -32,7 +32,7 @@ namespace FuelCost
 			FormPrintComponent.BorderStyle borderStyle73 = new FormPrintComponent.BorderStyle();
 			FormPrintComponent.BorderStyle borderStyle74 = new FormPrintComponent.BorderStyle();
 			FormPrintComponent.BorderStyle borderStyle75 = new FormPrintComponent.BorderStyle();
-			this.formPrintHelperComponent1.SetVerticalAlignment(label76, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.formPrintHelperComponent1.SetVerticalAlignment(label76, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
 			// 
 			// colorPanel35
 			// 
@@ -51,19 +51,19 @@ namespace FuelCost
 			this.colorPanel35.BorderColor = System.Drawing.Color.Empty;
 			this.formPrintHelperComponent1.SetBoundingRectangle(this.colorPanel35, new System.Drawing.Rectangle(3, 3, 36, 35));
 			this.colorPanel35.Controls.Add(this.pictureBox10);
-			this.formPrintHelperComponent1.SetDataOverflowAction(this.colorPanel35, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.colorPanel35, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
 			this.colorPanel35.FontColor = System.Drawing.Color.Empty;
 			this.formPrintHelperComponent1.SetForegroundColour(this.colorPanel35, System.Drawing.SystemColors.ControlText);
 			this.formPrintHelperComponent1.SetHorizontalAlignment(this.colorPanel35, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.colorPanel35.Location = new System.Drawing.Point(6, 6);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.colorPanel35, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.colorPanel35, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.colorPanel35.Name = "colorPanel35";
 			this.colorPanel35.Number = ((long)(0));
 			this.colorPanel35.PanelDescription = null;
 			this.colorPanel35.PanelLabel = null;
 			this.formPrintHelperComponent1.SetPrint(this.colorPanel35, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.colorPanel35, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel35, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintMethod(this.colorPanel35, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.colorPanel35, ((System.Collections.Generic.List<bool>)(resources.GetObject("colorPanel35.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.colorPanel35, "Text");
 			this.colorPanel35.Radius = 0;
@@ -72,7 +72,7 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetStretch(this.colorPanel35, false);
 			this.colorPanel35.TabIndex = 92;
 			this.formPrintHelperComponent1.SetTrimming(this.colorPanel35, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel35, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.colorPanel35, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
 			// 
 			// pictureBox10
 			// 
@@ -87,16 +87,16 @@ namespace FuelCost
 			borderStyle64.TopWidth = 1F;
 			this.formPrintHelperComponent1.SetBorder(this.pictureBox10, borderStyle64);
 			this.formPrintHelperComponent1.SetBoundingRectangle(this.pictureBox10, new System.Drawing.Rectangle(6, 8, 78, 15));
-			this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox10, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox10, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
 			this.formPrintHelperComponent1.SetForegroundColour(this.pictureBox10, System.Drawing.SystemColors.ControlText);
 			this.formPrintHelperComponent1.SetHorizontalAlignment(this.pictureBox10, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.pictureBox10.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox10.Image")));
 			this.pictureBox10.Location = new System.Drawing.Point(6, 8);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox10, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox10, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.pictureBox10.Name = "pictureBox10";
 			this.formPrintHelperComponent1.SetPrint(this.pictureBox10, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.pictureBox10, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox10, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox10, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.pictureBox10, ((System.Collections.Generic.List<bool>)(resources.GetObject("pictureBox10.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.pictureBox10, "Text");
 			this.pictureBox10.Size = new System.Drawing.Size(78, 15);
@@ -105,7 +105,7 @@ namespace FuelCost
 			this.pictureBox10.TabIndex = 15;
 			this.pictureBox10.TabStop = false;
 			this.formPrintHelperComponent1.SetTrimming(this.pictureBox10, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox10, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox10, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
 			// 
 			// pictureBox1
 			// 
@@ -121,16 +121,16 @@ namespace FuelCost
 			borderStyle65.TopWidth = 1F;
 			this.formPrintHelperComponent1.SetBorder(this.pictureBox1, borderStyle65);
 			this.formPrintHelperComponent1.SetBoundingRectangle(this.pictureBox1, new System.Drawing.Rectangle(12, 12, 209, 47));
-			this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
 			this.formPrintHelperComponent1.SetForegroundColour(this.pictureBox1, System.Drawing.SystemColors.ControlText);
 			this.formPrintHelperComponent1.SetHorizontalAlignment(this.pictureBox1, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
 			this.pictureBox1.Location = new System.Drawing.Point(12, 12);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox1, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox1, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.pictureBox1.Name = "pictureBox1";
 			this.formPrintHelperComponent1.SetPrint(this.pictureBox1, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.pictureBox1, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox1, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox1, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.pictureBox1, ((System.Collections.Generic.List<bool>)(resources.GetObject("pictureBox1.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.pictureBox1, "Text");
 			this.pictureBox1.Size = new System.Drawing.Size(209, 47);
@@ -139,7 +139,7 @@ namespace FuelCost
 			this.pictureBox1.TabIndex = 0;
 			this.pictureBox1.TabStop = false;
 			this.formPrintHelperComponent1.SetTrimming(this.pictureBox1, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox1, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox1, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
 			this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
 			// 
 			// pictureBox9
@@ -157,16 +157,16 @@ namespace FuelCost
 			borderStyle66.TopWidth = 1F;
 			this.formPrintHelperComponent1.SetBorder(this.pictureBox9, borderStyle66);
 			this.formPrintHelperComponent1.SetBoundingRectangle(this.pictureBox9, new System.Drawing.Rectangle(780, 12, 136, 54));
-			this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox9, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox9, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
 			this.formPrintHelperComponent1.SetForegroundColour(this.pictureBox9, System.Drawing.SystemColors.ControlText);
 			this.formPrintHelperComponent1.SetHorizontalAlignment(this.pictureBox9, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.pictureBox9.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox9.Image")));
 			this.pictureBox9.Location = new System.Drawing.Point(767, 12);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox9, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox9, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.pictureBox9.Name = "pictureBox9";
 			this.formPrintHelperComponent1.SetPrint(this.pictureBox9, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.pictureBox9, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox9, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox9, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.pictureBox9, ((System.Collections.Generic.List<bool>)(resources.GetObject("pictureBox9.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.pictureBox9, "Text");
 			this.pictureBox9.Size = new System.Drawing.Size(136, 54);
@@ -175,7 +175,7 @@ namespace FuelCost
 			this.pictureBox9.TabIndex = 30;
 			this.pictureBox9.TabStop = false;
 			this.formPrintHelperComponent1.SetTrimming(this.pictureBox9, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox9, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox9, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
 			// 
 			// printDialog1
 			// 
@@ -194,13 +194,13 @@ namespace FuelCost
 			borderStyle67.TopWidth = 1F;
 			this.formPrintHelperComponent1.SetBorder(this.splitContainer1, borderStyle67);
 			this.formPrintHelperComponent1.SetBoundingRectangle(this.splitContainer1, new System.Drawing.Rectangle(0, 0, 928, 20100));
-			this.formPrintHelperComponent1.SetDataOverflowAction(this.splitContainer1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.splitContainer1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
 			this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
 			this.formPrintHelperComponent1.SetForegroundColour(this.splitContainer1, System.Drawing.SystemColors.ControlText);
 			this.formPrintHelperComponent1.SetHorizontalAlignment(this.splitContainer1, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.splitContainer1.Location = new System.Drawing.Point(0, 0);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.splitContainer1, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.splitContainer1, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.splitContainer1.Name = "splitContainer1";
 			this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
 			this.formPrintHelperComponent1.SetBackgroundColour(this.splitContainer1.Panel1, System.Drawing.Color.White);
@@ -218,10 +218,10 @@ namespace FuelCost
 			this.splitContainer1.Panel1.Controls.Add(this.lblDate);
 			this.splitContainer1.Panel1.Controls.Add(this.label17);
 			this.splitContainer1.Panel1.Controls.Add(this.pictureBox1);
-			this.formPrintHelperComponent1.SetDataOverflowAction(this.splitContainer1.Panel1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.splitContainer1.Panel1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
 			this.formPrintHelperComponent1.SetForegroundColour(this.splitContainer1.Panel1, System.Drawing.SystemColors.ControlText);
 			this.formPrintHelperComponent1.SetHorizontalAlignment(this.splitContainer1.Panel1, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.splitContainer1.Panel1, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.splitContainer1.Panel1, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.formPrintHelperComponent1.SetPrint(this.splitContainer1.Panel1, true);
 			this.formPrintHelperComponent1.SetPrintFont(this.splitContainer1.Panel1, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
 			this.formPrintHelperComponent1.SetPrintMethod(this.splitContainer1.Panel1, FormPrintComponent.PrintSetting.ControlPrintMethods.Recursive);
@@ -229,7 +229,7 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.splitContainer1.Panel1, "Text");
 			this.formPrintHelperComponent1.SetStretch(this.splitContainer1.Panel1, false);
 			this.formPrintHelperComponent1.SetTrimming(this.splitContainer1.Panel1, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.splitContainer1.Panel1, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.splitContainer1.Panel1, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
 			this.splitContainer1.Panel2.AutoScroll = true;
 			this.formPrintHelperComponent1.SetBackgroundColour(this.splitContainer1.Panel2, System.Drawing.Color.White);
 			borderStyle69.BottomColour = System.Drawing.Color.Transparent;
@@ -246,7 +246,7 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetDataOverflowAction(this.splitContainer1.Panel2, FormPrintComponent.ControlPrintSetting.DataOverflowActions.SpillOverNextPage);
 			this.formPrintHelperComponent1.SetForegroundColour(this.splitContainer1.Panel2, System.Drawing.SystemColors.ControlText);
 			this.formPrintHelperComponent1.SetHorizontalAlignment(this.splitContainer1.Panel2, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.splitContainer1.Panel2, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.splitContainer1.Panel2, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.formPrintHelperComponent1.SetPrint(this.splitContainer1.Panel2, true);
 			this.formPrintHelperComponent1.SetPrintFont(this.splitContainer1.Panel2, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
 			this.formPrintHelperComponent1.SetPrintMethod(this.splitContainer1.Panel2, FormPrintComponent.PrintSetting.ControlPrintMethods.Recursive);
@@ -292,24 +292,24 @@ namespace FuelCost
 			this.formPrintHelperComponent1.SetBorder(this.fcLabel1, borderStyle70);
 			this.formPrintHelperComponent1.SetBoundingRectangle(this.fcLabel1, new System.Drawing.Rectangle(0, 0, 100, 23));
 			this.fcLabel1.Calculated = false;
-			this.formPrintHelperComponent1.SetDataOverflowAction(this.fcLabel1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.fcLabel1, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
 			this.fcLabel1.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.fcLabel1.ForeColor = System.Drawing.Color.Black;
 			this.formPrintHelperComponent1.SetForegroundColour(this.fcLabel1, System.Drawing.Color.Black);
 			this.formPrintHelperComponent1.SetHorizontalAlignment(this.fcLabel1, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.fcLabel1.Location = new System.Drawing.Point(0, 0);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.fcLabel1, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.fcLabel1, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.fcLabel1.Name = "fcLabel1";
 			this.formPrintHelperComponent1.SetPrint(this.fcLabel1, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.fcLabel1, new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.fcLabel1, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintMethod(this.fcLabel1, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.fcLabel1, ((System.Collections.Generic.List<bool>)(resources.GetObject("fcLabel1.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.fcLabel1, "Text");
 			this.fcLabel1.Size = new System.Drawing.Size(100, 23);
 			this.formPrintHelperComponent1.SetStretch(this.fcLabel1, false);
 			this.fcLabel1.TabIndex = 0;
 			this.formPrintHelperComponent1.SetTrimming(this.fcLabel1, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.fcLabel1, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.fcLabel1, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
 			// 
 			// tabPage10
 			// 
@@ -329,15 +329,15 @@ namespace FuelCost
 			this.tabPage10.Controls.Add(this.label69);
 			this.tabPage10.Controls.Add(this.pictureBox11);
 			this.tabPage10.Controls.Add(this.label55);
-			this.formPrintHelperComponent1.SetDataOverflowAction(this.tabPage10, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.tabPage10, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
 			this.formPrintHelperComponent1.SetForegroundColour(this.tabPage10, System.Drawing.SystemColors.ControlText);
 			this.formPrintHelperComponent1.SetHorizontalAlignment(this.tabPage10, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.tabPage10.Location = new System.Drawing.Point(4, 32);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.tabPage10, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.tabPage10, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.tabPage10.Name = "tabPage10";
 			this.formPrintHelperComponent1.SetPrint(this.tabPage10, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.tabPage10, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.tabPage10, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintMethod(this.tabPage10, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.tabPage10, ((System.Collections.Generic.List<bool>)(resources.GetObject("tabPage10.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.tabPage10, "Text");
 			this.tabPage10.Size = new System.Drawing.Size(902, 483);
@@ -345,7 +345,7 @@ namespace FuelCost
 			this.tabPage10.TabIndex = 5;
 			this.tabPage10.Text = "About";
 			this.formPrintHelperComponent1.SetTrimming(this.tabPage10, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.tabPage10, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.tabPage10, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
 			// 
 			// label55
 			// 
@@ -360,16 +360,16 @@ namespace FuelCost
 			borderStyle72.TopWidth = 1F;
 			this.formPrintHelperComponent1.SetBorder(this.label55, borderStyle72);
 			this.formPrintHelperComponent1.SetBoundingRectangle(this.label55, new System.Drawing.Rectangle(0, 0, 100, 23));
-			this.formPrintHelperComponent1.SetDataOverflowAction(this.label55, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.label55, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
 			this.label55.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.formPrintHelperComponent1.SetForegroundColour(this.label55, System.Drawing.SystemColors.ControlText);
 			this.formPrintHelperComponent1.SetHorizontalAlignment(this.label55, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.label55.Location = new System.Drawing.Point(17, 14);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label55, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label55, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.label55.Name = "label55";
 			this.formPrintHelperComponent1.SetPrint(this.label55, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.label55, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.label55, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintMethod(this.label55, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.label55, ((System.Collections.Generic.List<bool>)(resources.GetObject("label55.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.label55, "Text");
 			this.label55.Size = new System.Drawing.Size(507, 45);
@@ -377,7 +377,7 @@ namespace FuelCost
 			this.label55.TabIndex = 0;
 			this.label55.Text = "This project is supported by the Meadowbrook Grant Program";
 			this.formPrintHelperComponent1.SetTrimming(this.label55, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.label55, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.label55, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
 			// 
 			// pictureBox11
 			// 
@@ -392,16 +392,16 @@ namespace FuelCost
 			borderStyle73.TopWidth = 1F;
 			this.formPrintHelperComponent1.SetBorder(this.pictureBox11, borderStyle73);
 			this.formPrintHelperComponent1.SetBoundingRectangle(this.pictureBox11, new System.Drawing.Rectangle(0, 0, 100, 50));
-			this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox11, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.pictureBox11, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
 			this.formPrintHelperComponent1.SetForegroundColour(this.pictureBox11, System.Drawing.SystemColors.ControlText);
 			this.formPrintHelperComponent1.SetHorizontalAlignment(this.pictureBox11, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.pictureBox11.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox11.Image")));
 			this.pictureBox11.Location = new System.Drawing.Point(20, 42);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox11, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.pictureBox11, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.pictureBox11.Name = "pictureBox11";
 			this.formPrintHelperComponent1.SetPrint(this.pictureBox11, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.pictureBox11, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox11, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintMethod(this.pictureBox11, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.pictureBox11, ((System.Collections.Generic.List<bool>)(resources.GetObject("pictureBox11.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.pictureBox11, "Text");
 			this.pictureBox11.Size = new System.Drawing.Size(372, 145);
@@ -410,7 +410,7 @@ namespace FuelCost
 			this.pictureBox11.TabIndex = 1;
 			this.pictureBox11.TabStop = false;
 			this.formPrintHelperComponent1.SetTrimming(this.pictureBox11, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox11, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.pictureBox11, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
 			// 
 			// label69
 			// 
@@ -425,16 +425,16 @@ namespace FuelCost
 			borderStyle74.TopWidth = 1F;
 			this.formPrintHelperComponent1.SetBorder(this.label69, borderStyle74);
 			this.formPrintHelperComponent1.SetBoundingRectangle(this.label69, new System.Drawing.Rectangle(0, 0, 100, 23));
-			this.formPrintHelperComponent1.SetDataOverflowAction(this.label69, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.label69, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
 			this.label69.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.formPrintHelperComponent1.SetForegroundColour(this.label69, System.Drawing.SystemColors.ControlText);
 			this.formPrintHelperComponent1.SetHorizontalAlignment(this.label69, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.label69.Location = new System.Drawing.Point(17, 234);
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label69, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.label69, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.label69.Name = "label69";
 			this.formPrintHelperComponent1.SetPrint(this.label69, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.label69, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.label69, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintMethod(this.label69, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.label69, ((System.Collections.Generic.List<bool>)(resources.GetObject("label69.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.label69, "Text");
 			this.label69.Size = new System.Drawing.Size(791, 84);
@@ -444,7 +444,7 @@ namespace FuelCost
 				"the Lakeside Fund through the Lakeside Agency, and the Riverbend" +
 				" Institute.";
 			this.formPrintHelperComponent1.SetTrimming(this.label69, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.label69, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.label69, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
 			// 
 			// textBox4
 			// 
@@ -459,16 +459,16 @@ namespace FuelCost
 			borderStyle75.TopWidth = 1F;
 			this.formPrintHelperComponent1.SetBorder(this.textBox4, borderStyle75);
 			this.formPrintHelperComponent1.SetBoundingRectangle(this.textBox4, new System.Drawing.Rectangle(0, 0, 100, 20));
-			this.formPrintHelperComponent1.SetDataOverflowAction(this.textBox4, FormPrintComponent.ControlPrintSetting.DataOverflowActions.CutOff);
+			this.formPrintHelperComponent1.SetDataOverflowAction(this.textBox4, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
 			this.formPrintHelperComponent1.SetForegroundColour(this.textBox4, System.Drawing.SystemColors.WindowText);
 			this.formPrintHelperComponent1.SetHorizontalAlignment(this.textBox4, FormPrintComponent.PrintSetting.HorizontalAlignments.Left);
 			this.textBox4.Location = new System.Drawing.Point(407, 42);
 			this.textBox4.Multiline = true;
-			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.textBox4, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.Normal);
+			this.formPrintHelperComponent1.SetMultipagePrintMethod(this.textBox4, FormPrintComponent.ControlPrintSetting.MultiPagePrintMethods.PrintOnEveryPage);
 			this.textBox4.Name = "textBox4";
 			this.formPrintHelperComponent1.SetPrint(this.textBox4, false);
 			this.formPrintHelperComponent1.SetPrintFont(this.textBox4, new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))));
-			this.formPrintHelperComponent1.SetPrintMethod(this.textBox4, FormPrintComponent.PrintSetting.ControlPrintMethods.Normal);
+			this.formPrintHelperComponent1.SetPrintMethod(this.textBox4, FormPrintComponent.PrintSetting.ControlPrintMethods.PrintAsText);
 			this.formPrintHelperComponent1.SetPrintOnPages(this.textBox4, ((System.Collections.Generic.List<bool>)(resources.GetObject("textBox4.PrintOnPages"))));
 			this.formPrintHelperComponent1.SetPropertyToPrint(this.textBox4, "Text");
 			this.textBox4.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -477,7 +477,7 @@ namespace FuelCost
 			this.textBox4.TabIndex = 3;
 			this.textBox4.Text = resources.GetString("textBox4.Text");
 			this.formPrintHelperComponent1.SetTrimming(this.textBox4, System.Drawing.StringTrimming.None);
-			this.formPrintHelperComponent1.SetVerticalAlignment(this.textBox4, FormPrintComponent.PrintSetting.VerticalAlignments.Center);
+			this.formPrintHelperComponent1.SetVerticalAlignment(this.textBox4, FormPrintComponent.PrintSetting.VerticalAlignments.Middle);
 			// 
 			// frmMain
 			// 

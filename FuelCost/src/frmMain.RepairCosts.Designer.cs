@@ -63,7 +63,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBorder(this.fcLabel23, borderStyle1);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.fcLabel23, new System.Drawing.Rectangle(96, 62, 48, 18));
             this.fcLabel23.Calculated = false;
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.fcLabel23, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.fcLabel23, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.fcLabel23.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.fcLabel23.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.fcLabel23, System.Drawing.Color.Black);
@@ -107,7 +107,7 @@ namespace FuelCost
             this.colorPanel33.Controls.Add(this.txtRTotalFuelCost);
             this.colorPanel33.Controls.Add(this.txtRFuelCost);
             this.colorPanel33.Controls.Add(this.fcLabel27);
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.colorPanel33, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.colorPanel33, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.colorPanel33.FontColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
             this.formPrintHelperComponent1.SetForegroundColour(this.colorPanel33, System.Drawing.SystemColors.ControlText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.colorPanel33, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
@@ -145,7 +145,7 @@ namespace FuelCost
             borderStyle3.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label65, borderStyle3);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label65, new System.Drawing.Rectangle(305, 49, 141, 14));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label65, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label65, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.label65.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label65.ForeColor = System.Drawing.Color.RoyalBlue;
             this.formPrintHelperComponent1.SetForegroundColour(this.label65, System.Drawing.Color.RoyalBlue);
@@ -179,7 +179,7 @@ namespace FuelCost
             borderStyle4.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label66, borderStyle4);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label66, new System.Drawing.Rectangle(176, 49, 103, 14));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label66, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label66, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.label66.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label66.ForeColor = System.Drawing.Color.RoyalBlue;
             this.formPrintHelperComponent1.SetForegroundColour(this.label66, System.Drawing.Color.RoyalBlue);
@@ -213,7 +213,7 @@ namespace FuelCost
             borderStyle5.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label67, borderStyle5);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label67, new System.Drawing.Rectangle(37, 48, 78, 14));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label67, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label67, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.label67.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label67.ForeColor = System.Drawing.Color.RoyalBlue;
             this.formPrintHelperComponent1.SetForegroundColour(this.label67, System.Drawing.Color.RoyalBlue);
@@ -246,7 +246,7 @@ namespace FuelCost
             borderStyle6.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.fuelList4, borderStyle6);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.fuelList4, new System.Drawing.Rectangle(38, 62, 132, 82));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.fuelList4, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.fuelList4, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.fuelList4.DisplayMember = "name";
             this.fuelList4.Font = new System.Drawing.Font("Calibri", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.formPrintHelperComponent1.SetForegroundColour(this.fuelList4, System.Drawing.SystemColors.WindowText);
@@ -285,7 +285,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBorder(this.fcLabel26, borderStyle7);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.fcLabel26, new System.Drawing.Rectangle(224, 63, 18, 18));
             this.fcLabel26.Calculated = false;
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.fcLabel26, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.fcLabel26, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.fcLabel26.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.fcLabel26.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.fcLabel26, System.Drawing.Color.Black);
@@ -318,7 +318,7 @@ namespace FuelCost
             borderStyle8.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.txtRTotalFuelCost, borderStyle8);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.txtRTotalFuelCost, new System.Drawing.Rectangle(308, 63, 81, 27));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtRTotalFuelCost, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtRTotalFuelCost, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.txtRTotalFuelCost.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.formPrintHelperComponent1.SetForegroundColour(this.txtRTotalFuelCost, System.Drawing.SystemColors.WindowText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.txtRTotalFuelCost, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
@@ -349,7 +349,7 @@ namespace FuelCost
             borderStyle9.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.txtRFuelCost, borderStyle9);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.txtRFuelCost, new System.Drawing.Rectangle(179, 63, 39, 27));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtRFuelCost, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtRFuelCost, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.txtRFuelCost.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.formPrintHelperComponent1.SetForegroundColour(this.txtRFuelCost, System.Drawing.SystemColors.WindowText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.txtRFuelCost, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
@@ -383,7 +383,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBorder(this.fcLabel27, borderStyle10);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.fcLabel27, new System.Drawing.Rectangle(293, 63, 15, 18));
             this.fcLabel27.Calculated = false;
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.fcLabel27, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.fcLabel27, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.fcLabel27.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.fcLabel27.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.fcLabel27, System.Drawing.Color.Black);
@@ -430,7 +430,7 @@ namespace FuelCost
             this.colorPanel36.Controls.Add(this.fcLabel31);
             this.colorPanel36.Controls.Add(this.fcLabel29);
             this.colorPanel36.Controls.Add(this.label107);
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.colorPanel36, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.colorPanel36, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.colorPanel36.FontColor = System.Drawing.Color.Black;
             this.colorPanel36.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.colorPanel36, System.Drawing.Color.Black);
@@ -469,7 +469,7 @@ namespace FuelCost
             this.formPrintHelperComponent1.SetBorder(this.fcLabel30, borderStyle12);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.fcLabel30, new System.Drawing.Rectangle(44, 171, 188, 39));
             this.fcLabel30.Calculated = false;
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.fcLabel30, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.fcLabel30, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.fcLabel30.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.fcLabel30.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.fcLabel30, System.Drawing.Color.Black);
@@ -504,7 +504,7 @@ namespace FuelCost
             borderStyle13.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label108, borderStyle13);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label108, new System.Drawing.Rectangle(351, 174, 36, 14));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label108, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label108, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.label108.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label108.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.label108, System.Drawing.Color.RoyalBlue);
@@ -537,7 +537,7 @@ namespace FuelCost
             borderStyle14.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.txtLoanRepair, borderStyle14);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.txtLoanRepair, new System.Drawing.Rectangle(253, 168, 96, 26));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtLoanRepair, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtLoanRepair, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.formPrintHelperComponent1.SetForegroundColour(this.txtLoanRepair, System.Drawing.SystemColors.WindowText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.txtLoanRepair, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
             this.txtLoanRepair.Location = new System.Drawing.Point(253, 90);
@@ -568,7 +568,7 @@ namespace FuelCost
             borderStyle15.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label52, borderStyle15);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label52, new System.Drawing.Rectangle(675, 117, 38, 14));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label52, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label52, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.label52.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label52.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.formPrintHelperComponent1.SetForegroundColour(this.label52, System.Drawing.Color.RoyalBlue);
@@ -601,7 +601,7 @@ namespace FuelCost
             borderStyle16.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.txtRepair, borderStyle16);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.txtRepair, new System.Drawing.Rectangle(253, 34, 96, 26));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtRepair, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtRepair, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.formPrintHelperComponent1.SetForegroundColour(this.txtRepair, System.Drawing.SystemColors.WindowText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.txtRepair, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
             this.txtRepair.Location = new System.Drawing.Point(253, 34);
@@ -632,7 +632,7 @@ namespace FuelCost
             borderStyle17.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.label106, borderStyle17);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.label106, new System.Drawing.Rectangle(675, 171, 16, 14));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.label106, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.label106, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.label106.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label106.ForeColor = System.Drawing.Color.Black;
             this.formPrintHelperComponent1.SetForegroundColour(this.label106, System.Drawing.Color.RoyalBlue);
@@ -665,7 +665,7 @@ namespace FuelCost
             borderStyle18.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.txtRHours, borderStyle18);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.txtRHours, new System.Drawing.Rectangle(573, 111, 96, 26));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtRHours, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtRHours, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.formPrintHelperComponent1.SetForegroundColour(this.txtRHours, System.Drawing.SystemColors.WindowText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.txtRHours, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
             this.txtRHours.Location = new System.Drawing.Point(554, 31);
@@ -695,7 +695,7 @@ namespace FuelCost
             borderStyle19.TopWidth = 1F;
             this.formPrintHelperComponent1.SetBorder(this.txtRateRepair, borderStyle19);
             this.formPrintHelperComponent1.SetBoundingRectangle(this.txtRateRepair, new System.Drawing.Rectangle(573, 162, 96, 26));
-            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtRateRepair, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Clip);
+            this.formPrintHelperComponent1.SetDataOverflowAction(this.txtRateRepair, FormPrintComponent.ControlPrintSetting.DataOverflowActions.Truncate);
             this.formPrintHelperComponent1.SetForegroundColour(this.txtRateRepair, System.Drawing.SystemColors.WindowText);
             this.formPrintHelperComponent1.SetHorizontalAlignment(this.txtRateRepair, FormPrintComponent.PrintSetting.HorizontalAlignments.Center);
             this.txtRateRepair.Location = new System.Drawing.Point(554, 90);
