@@ -259,8 +259,8 @@ namespace FormPrintComponent
             PrintPreviewDialog_FormPrint.Document = PrintDocument_Form;
             if (PrintDocument_Form.PrinterSettings.PrinterName == "")
             {
-                PrinterSettings pd = new PrinterSettings();
-                PrintDocument_Form.PrinterSettings.PrinterName = pd.PrinterName;
+                PrinterSettings defaultSettings = new PrinterSettings();
+                PrintDocument_Form.PrinterSettings.PrinterName = defaultSettings.PrinterName;
             }
             // Mono's preview reuses a status-dialog controller that it finds on the document (the
             // print dialog leaves one there) and leaves its own preview controller behind, so the
@@ -540,8 +540,8 @@ namespace FormPrintComponent
                     if (_DefaultPrinter == "")
                     {
                         //get default printer
-                        PrinterSettings PrinterName = new PrinterSettings();
-                        _DefaultPrinter = PrinterName.PrinterName;
+                        PrinterSettings defaultSettings = new PrinterSettings();
+                        _DefaultPrinter = defaultSettings.PrinterName;
                     }
                     PrintDocument_Form.PrinterSettings.PrinterName = _DefaultPrinter;
                 }
@@ -679,10 +679,7 @@ namespace FormPrintComponent
         /// </summary>
         private void DrawControl(Graphics g, ControlPrintSetting ctlIn)
         {
-            string txtToPrint = "";
-            PrintSetting.ControlPrintMethods printMethod = PrintSetting.ControlPrintMethods.PrintAsText;
-
-            printMethod = ctlIn.PrintMethod;
+            PrintSetting.ControlPrintMethods printMethod = ctlIn.PrintMethod;
             if (printMethod == PrintSetting.ControlPrintMethods.PrintAsOwnerDrawn)
             {
                 if (_OwnerDrawnDisable)
@@ -691,7 +688,6 @@ namespace FormPrintComponent
                 }
                 else
                 {
-                    txtToPrint = ctlIn.PropertyToPrint;
                     OnOwnerDrawnControlPrint(new OwnerPrintControlEventArgs(g, ctlIn));
                 }
             }

@@ -23,10 +23,6 @@ public partial class frmMain : System.Windows.Forms.Form
 
         {
 
-            Graphics h = e.Graphics;
-
-
-
             Bitmap image = new Bitmap(Width, Height);
 
             // DrawToBitmap captures the form at its current size, which is why the bitmap is
@@ -37,9 +33,9 @@ public partial class frmMain : System.Windows.Forms.Form
 
             // PaperSize is measured in hundredths of an inch, while the bitmap is in pixels. These
             // ratios therefore map one form pixel to one hundredth of an inch before scaling.
-            float scaleWidth = (float)e.PageSettings.PaperSize.Width / (float)image.Width;
+            float scaleWidth = (float)e.PageSettings.PaperSize.Width / image.Width;
 
-            float scaleHeight = (float)e.PageSettings.PaperSize.Height / (float)image.Height;
+            float scaleHeight = (float)e.PageSettings.PaperSize.Height / image.Height;
 
 
 
@@ -47,18 +43,15 @@ public partial class frmMain : System.Windows.Forms.Form
             // proportions kept. Using the larger ratio would crop one side.
             float rate = scaleWidth < scaleHeight ? scaleWidth : scaleHeight;
 
-            int showwidth = Convert.ToInt16(Convert.ToDouble(image.Width) * Convert.ToDouble(rate));
+            int showwidth = Convert.ToInt16(image.Width * (double)rate);
 
-            int showheight = Convert.ToInt16(Convert.ToDouble(image.Height) * Convert.ToDouble(rate));
-
-            Bitmap showimage = new Bitmap(image, new System.Drawing.Size(showwidth, showheight));
+            int showheight = Convert.ToInt16(image.Height * (double)rate);
 
             // The full-size capture is drawn into a rectangle of the scaled size, so DrawImage
             // does the shrinking. For example, an 850 x 2000 form on 850 x 1100 paper gives a rate
             // of 0.55 and a 467 x 1100 printed image.
-            h.DrawImage(image, new System.Drawing.Rectangle(0, 0, showimage.Width, showimage.Height));
+            e.Graphics.DrawImage(image, new System.Drawing.Rectangle(0, 0, showwidth, showheight));
             image.Dispose();
-            showimage.Dispose();
 
 
 

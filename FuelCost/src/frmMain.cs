@@ -814,17 +814,17 @@ namespace FuelCost
             // The snapshot copies screen pixels at the form's on-screen position and full outer
             // size, borders included. Any window covering the form, or any part lying off-screen,
             // appears in the image as it is on screen.
-            Graphics grfx1 = this.CreateGraphics();
-            Size s1 = this.Bounds.Size;
+            Graphics formGraphics = this.CreateGraphics();
+            Size formSize = this.Bounds.Size;
             // The bitmap takes its resolution from the form's Graphics. The earlier snapshot is
             // released before it is replaced.
             if (memoryImage != null)
                 memoryImage.Dispose();
-            memoryImage = new Bitmap(s1.Width, s1.Height, grfx1);
+            memoryImage = new Bitmap(formSize.Width, formSize.Height, formGraphics);
             Graphics memoryGraphics = Graphics.FromImage(memoryImage);
-            memoryGraphics.CopyFromScreen(Location.X, Location.Y, 0, 0, s1);
+            memoryGraphics.CopyFromScreen(Location.X, Location.Y, 0, 0, formSize);
             memoryGraphics.Dispose();
-            grfx1.Dispose();
+            formGraphics.Dispose();
             // The snapshot is held in a field so it outlives this method while the print job runs.
             pd.Print();
         }

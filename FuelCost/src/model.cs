@@ -619,12 +619,10 @@ namespace FuelCost
                     // Every line then has exactly as many values as abscissaData1.
                     for (int x = pricestep; x < x2; x++)
                     {
-                        double tmpprice = f.EquivalentCost(x, compareFuel.whphours);
-                        ordinateData1.Add(tmpprice);
+                        ordinateData1.Add(f.EquivalentCost(x, compareFuel.whphours));
                     }
 
-                    double tmpnorm = f.EquivalentCost(x2, compareFuel.whphours);
-                    ordinateData1.Add(tmpnorm);
+                    ordinateData1.Add(f.EquivalentCost(x2, compareFuel.whphours));
 
                     lp.AbscissaData = abscissaData1;
                     lp.DataSource = ordinateData1;
@@ -880,7 +878,7 @@ namespace FuelCost
             {
                 // The literal is the same figure GetFuels gives Diesel. This call uses it in place
                 // of epcFuel.whphours.
-                newfuelcost = SFC(pumpUse, ReplaceFuelCost1, tdh, gpm, (double)12.5);
+                newfuelcost = SFC(pumpUse, ReplaceFuelCost1, tdh, gpm, 12.5);
                 f.groupBox1.Visible = true;
                 f.groupBox1.Text = "Economics of switching to Diesel (Fixed Cost $" + ReplaceCost1.ToString("###,##0") + ", Fuel Price $" + ReplaceFuelCost1 + "/gal";
                 tmpval = (fuelcost > newfuelcost) ? (fuelcost - newfuelcost).ToString("$###,##0") + " less expensive per year" : (newfuelcost - fuelcost).ToString("$###,##0") + " more expensive per year";
@@ -903,7 +901,7 @@ namespace FuelCost
 
             if ((ReplaceCost2 > 0) && (epcFuel.name != "Propane"))
             {
-                newfuelcost = SFC(pumpUse, ReplaceFuelCost2, tdh, gpm, (double)6.89);
+                newfuelcost = SFC(pumpUse, ReplaceFuelCost2, tdh, gpm, 6.89);
                 f.groupBox2.Visible = true;
                 f.groupBox2.Text = "Economics of switching to Propane (Fixed Cost $" + ReplaceCost2.ToString("###,##0") + ", Fuel Price $" + ReplaceFuelCost2 + "/gal";
                 tmpval = (fuelcost > newfuelcost) ? (fuelcost - newfuelcost).ToString("$###,##0") + " less expensive per year" : (newfuelcost - fuelcost).ToString("$###,##0") + " more expensive per year";
@@ -923,7 +921,7 @@ namespace FuelCost
             if ((ReplaceCost3 > 0) && (epcFuel.name != "Natural Gas"))
             {
 
-                newfuelcost = SFC(pumpUse, ReplaceFuelCost3, tdh, gpm, (double)61.7);
+                newfuelcost = SFC(pumpUse, ReplaceFuelCost3, tdh, gpm, 61.7);
                 f.groupBox3.Visible = true;
                 f.groupBox3.Text = "Economics of switching to Natural Gas (Fixed Cost $" + ReplaceCost3.ToString("###,##0") + ", Fuel Price $" + ReplaceFuelCost3 + "/MCF";
                 tmpval = (fuelcost > newfuelcost) ? (fuelcost - newfuelcost).ToString("$###,##0") + " less expensive per year" : (newfuelcost - fuelcost).ToString("$###,##0") + " more expensive per year";
@@ -1033,11 +1031,8 @@ namespace FuelCost
 
             for (int step = 0; step < _tdhsteps; step++)
             {
-                double tmpprice = endtdh + (step * _tdhinc);
-                rowvals.Add(tmpprice);
+                rowvals.Add(endtdh + (step * _tdhinc));
             }
-
-            int rcount = 1;
 
             foreach (object o in rowvals)
             {
@@ -1061,8 +1056,6 @@ namespace FuelCost
 
 
                 t.Rows.Add(nr1);
-
-                rcount++;
 
             }
 
@@ -1443,12 +1436,6 @@ namespace FuelCost
             // The tab is switched before the labels are filled, and only after every check has
             // passed.
             f.tabControl2.SelectedTab = f.epc_results;
-
-
-            DataTable t = new DataTable();
-            t.Columns.Add(new DataColumn("Label", Type.GetType("System.String")));
-            t.Columns.Add(new DataColumn("Description", Type.GetType("System.String")));
-
 
 
             f.lblWHP.Text = WHP().ToString("##0.00") + " hp";

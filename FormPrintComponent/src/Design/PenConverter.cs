@@ -28,10 +28,10 @@ namespace FormPrintComponent.Design
         {
             if(destinationType == typeof(System.String) ) {
                 if(value.GetType() == typeof(Pen)) {
-                    var cfc = new System.Drawing.ColorConverter();
+                    var colorConverter = new System.Drawing.ColorConverter();
                     // Width is written in the invariant culture, so its decimal point is never a
                     // comma that would split wrongly on reading back.
-                    return cfc.ConvertToInvariantString(  ((Pen)value).Color ) + "," + ((Pen)value).Width.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    return colorConverter.ConvertToInvariantString(  ((Pen)value).Color ) + "," + ((Pen)value).Width.ToString(System.Globalization.CultureInfo.InvariantCulture);
                 } else {
                     return base.ConvertTo(context, culture, value, destinationType);
                 }
@@ -51,16 +51,15 @@ namespace FormPrintComponent.Design
                 // even from an empty string.
                 var styleValues = ((String)value).Split(',');
                 if(styleValues.Length > 0) {
-                    var cfc = new System.Drawing.ColorConverter();
-                    c = (Color)cfc.ConvertFromInvariantString(context, styleValues[0]);
+                    var colorConverter = new System.Drawing.ColorConverter();
+                    c = (Color)colorConverter.ConvertFromInvariantString(context, styleValues[0]);
                 }
                 if(styleValues.Length > 1) {
                     if(!Single.TryParse(styleValues[1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out w)) w = 1;
                 }
                 if(context != null)
                     context.OnComponentChanging();
-                var pen = new Pen(c, w);
-                return pen;
+                return new Pen(c, w);
             }
             return base.ConvertFrom(context, culture, value);
         }
